@@ -1,0 +1,418 @@
+using System;
+using System.Windows.Forms;
+
+namespace DradaLia
+{
+    partial class Form_ScheduleControl
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpiar los recursos que se estén utilizando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary>
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido de este método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_ScheduleControl));
+            this.pictureBox_frontal = new System.Windows.Forms.PictureBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.myShapesControl1 = new ShapeControl.myShapesControl();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.btn_wizard = new System.Windows.Forms.PictureBox();
+            this.btn_discovery = new System.Windows.Forms.PictureBox();
+            this.btn_settings = new System.Windows.Forms.PictureBox();
+            this.btn_presets = new System.Windows.Forms.PictureBox();
+            this.btn_help = new System.Windows.Forms.PictureBox();
+            this.btn_home = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.rb_off = new Enhanced_Components.myRadioButton();
+            this.rb_on = new Enhanced_Components.myRadioButton();
+            this.label4 = new System.Windows.Forms.Label();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.Btn_Special_Days = new Enhanced_Components.myButton();
+            this.Btn_Special_Periods = new Enhanced_Components.myButton();
+            this.Btn_Weekdays = new Enhanced_Components.myButton();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.Btn_OK = new Enhanced_Components.myButton();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_frontal)).BeginInit();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_wizard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_discovery)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_settings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_presets)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_help)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_home)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pictureBox_frontal
+            // 
+            resources.ApplyResources(this.pictureBox_frontal, "pictureBox_frontal");
+            this.pictureBox_frontal.Name = "pictureBox_frontal";
+            this.pictureBox_frontal.TabStop = false;
+            // 
+            // panel2
+            // 
+            this.panel2.BackColor = System.Drawing.Color.Black;
+            this.panel2.Controls.Add(this.myShapesControl1);
+            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.btn_wizard);
+            this.panel2.Controls.Add(this.btn_discovery);
+            this.panel2.Controls.Add(this.btn_settings);
+            this.panel2.Controls.Add(this.btn_presets);
+            this.panel2.Controls.Add(this.btn_help);
+            this.panel2.Controls.Add(this.btn_home);
+            this.panel2.Controls.Add(this.pictureBox1);
+            resources.ApplyResources(this.panel2, "panel2");
+            this.panel2.Name = "panel2";
+            // 
+            // myShapesControl1
+            // 
+            this.myShapesControl1.AnimateBorder = false;
+            this.myShapesControl1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.myShapesControl1.Blink = false;
+            this.myShapesControl1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.myShapesControl1.BorderStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.myShapesControl1.BorderWidth = 4;
+            this.myShapesControl1.CenterColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.myShapesControl1.Connector = ShapeControl.ConnecterType.To;
+            this.myShapesControl1.Direction = ShapeControl.LineDirection.NE;
+            resources.ApplyResources(this.myShapesControl1, "myShapesControl1");
+            this.myShapesControl1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.myShapesControl1.Name = "myShapesControl1";
+            this.myShapesControl1.Shape = ShapeControl.ShapeType.LineH2;
+            this.myShapesControl1.ShapeImage = null;
+            this.myShapesControl1.ShapeImageRotation = 0;
+            this.myShapesControl1.ShapeImageTexture = null;
+            this.myShapesControl1.ShapeStorageLoadFile = "";
+            this.myShapesControl1.ShapeStorageSaveFile = "";
+            this.myShapesControl1.SurroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.myShapesControl1.Tag2 = "";
+            this.myShapesControl1.UseGradient = false;
+            this.myShapesControl1.Vibrate = false;
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.ForeColor = System.Drawing.Color.White;
+            this.label2.Name = "label2";
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.ForeColor = System.Drawing.Color.White;
+            this.label1.Name = "label1";
+            // 
+            // btn_wizard
+            // 
+            this.btn_wizard.Image = global::DradaLia.Properties.Resources.icono_wizard;
+            resources.ApplyResources(this.btn_wizard, "btn_wizard");
+            this.btn_wizard.Name = "btn_wizard";
+            this.btn_wizard.TabStop = false;
+            // 
+            // btn_discovery
+            // 
+            this.btn_discovery.Image = global::DradaLia.Properties.Resources.icono_device_discovery;
+            resources.ApplyResources(this.btn_discovery, "btn_discovery");
+            this.btn_discovery.Name = "btn_discovery";
+            this.btn_discovery.TabStop = false;
+            this.btn_discovery.Click += new System.EventHandler(this.btn_discovery_Click);
+            // 
+            // btn_settings
+            // 
+            this.btn_settings.Image = global::DradaLia.Properties.Resources.icono_settings;
+            resources.ApplyResources(this.btn_settings, "btn_settings");
+            this.btn_settings.Name = "btn_settings";
+            this.btn_settings.TabStop = false;
+            this.btn_settings.Click += new System.EventHandler(this.btn_settings_Click);
+            // 
+            // btn_presets
+            // 
+            this.btn_presets.Image = global::DradaLia.Properties.Resources.icono_presets;
+            resources.ApplyResources(this.btn_presets, "btn_presets");
+            this.btn_presets.Name = "btn_presets";
+            this.btn_presets.TabStop = false;
+            this.btn_presets.Click += new System.EventHandler(this.btn_presets_Click);
+            // 
+            // btn_help
+            // 
+            this.btn_help.Image = global::DradaLia.Properties.Resources.icono_help;
+            resources.ApplyResources(this.btn_help, "btn_help");
+            this.btn_help.Name = "btn_help";
+            this.btn_help.TabStop = false;
+            // 
+            // btn_home
+            // 
+            this.btn_home.Image = global::DradaLia.Properties.Resources.icono_home;
+            resources.ApplyResources(this.btn_home, "btn_home");
+            this.btn_home.Name = "btn_home";
+            this.btn_home.TabStop = false;
+            this.btn_home.Click += new System.EventHandler(this.btn_home_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = global::DradaLia.Properties.Resources.Logo;
+            resources.ApplyResources(this.pictureBox1, "pictureBox1");
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.TabStop = false;
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.tableLayoutPanel1);
+            resources.ApplyResources(this.panel1, "panel1");
+            this.panel1.Name = "panel1";
+            // 
+            // tableLayoutPanel1
+            // 
+            resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
+            this.tableLayoutPanel1.Controls.Add(this.label3, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panel3, 0, 1);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            // 
+            // label3
+            // 
+            resources.ApplyResources(this.label3, "label3");
+            this.label3.ForeColor = System.Drawing.Color.White;
+            this.label3.Name = "label3";
+            // 
+            // panel3
+            // 
+            this.panel3.BackColor = System.Drawing.Color.Black;
+            this.panel3.Controls.Add(this.panel5);
+            this.panel3.Controls.Add(this.label4);
+            this.panel3.Controls.Add(this.panel6);
+            this.panel3.Controls.Add(this.panel4);
+            resources.ApplyResources(this.panel3, "panel3");
+            this.panel3.Name = "panel3";
+            // 
+            // panel5
+            // 
+            this.panel5.Controls.Add(this.rb_off);
+            this.panel5.Controls.Add(this.rb_on);
+            resources.ApplyResources(this.panel5, "panel5");
+            this.panel5.Name = "panel5";
+            // 
+            // rb_off
+            // 
+            this.rb_off.BackColor = System.Drawing.Color.Black;
+            this.rb_off.Checked = true;
+            this.rb_off.Color_Control = System.Drawing.Color.White;
+            this.rb_off.Color_Fondo = System.Drawing.Color.Black;
+            resources.ApplyResources(this.rb_off, "rb_off");
+            this.rb_off.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.rb_off.MouseHoverColor = System.Drawing.Color.DarkGray;
+            this.rb_off.Name = "rb_off";
+            this.rb_off.TabStop = true;
+            this.rb_off.Tamaño = 8;
+            this.rb_off.TextLocation_X = 55;
+            this.rb_off.TextLocation_Y = 8;
+            this.rb_off.UseVisualStyleBackColor = false;
+            // 
+            // rb_on
+            // 
+            this.rb_on.BackColor = System.Drawing.Color.Black;
+            this.rb_on.Color_Control = System.Drawing.Color.White;
+            this.rb_on.Color_Fondo = System.Drawing.Color.Black;
+            resources.ApplyResources(this.rb_on, "rb_on");
+            this.rb_on.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.rb_on.MouseHoverColor = System.Drawing.Color.DarkGray;
+            this.rb_on.Name = "rb_on";
+            this.rb_on.Tamaño = 8;
+            this.rb_on.TextLocation_X = 55;
+            this.rb_on.TextLocation_Y = 8;
+            this.rb_on.UseVisualStyleBackColor = false;
+            this.rb_on.CheckedChanged += new System.EventHandler(this.rb_ON_CheckedChanged);
+            // 
+            // label4
+            // 
+            resources.ApplyResources(this.label4, "label4");
+            this.label4.ForeColor = System.Drawing.Color.White;
+            this.label4.Name = "label4";
+            // 
+            // panel6
+            // 
+            this.panel6.Controls.Add(this.Btn_Special_Days);
+            this.panel6.Controls.Add(this.Btn_Special_Periods);
+            this.panel6.Controls.Add(this.Btn_Weekdays);
+            resources.ApplyResources(this.panel6, "panel6");
+            this.panel6.Name = "panel6";
+            // 
+            // Btn_Special_Days
+            // 
+            this.Btn_Special_Days.Back_Color = System.Drawing.Color.FromArgb(((int)(((byte)(186)))), ((int)(((byte)(221)))), ((int)(((byte)(141)))));
+            this.Btn_Special_Days.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Days.BorderColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Days.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Btn_Special_Days.FlatAppearance.BorderSize = 0;
+            this.Btn_Special_Days.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Days.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            resources.ApplyResources(this.Btn_Special_Days, "Btn_Special_Days");
+            this.Btn_Special_Days.Grueso_Borde = 0;
+            this.Btn_Special_Days.MouseClickColor = System.Drawing.Color.DarkOliveGreen;
+            this.Btn_Special_Days.MouseHoverColor = System.Drawing.Color.YellowGreen;
+            this.Btn_Special_Days.Name = "Btn_Special_Days";
+            this.Btn_Special_Days.Padding_Bottom_Texto = 0;
+            this.Btn_Special_Days.Radio_Boton = 6;
+            this.Btn_Special_Days.Transparencia_Color = ((byte)(255));
+            this.Btn_Special_Days.UseVisualStyleBackColor = false;
+            this.Btn_Special_Days.Click += new System.EventHandler(this.Btn_Special_Days_Click);
+            // 
+            // Btn_Special_Periods
+            // 
+            this.Btn_Special_Periods.Back_Color = System.Drawing.Color.FromArgb(((int)(((byte)(186)))), ((int)(((byte)(221)))), ((int)(((byte)(141)))));
+            this.Btn_Special_Periods.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Periods.BorderColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Periods.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Btn_Special_Periods.FlatAppearance.BorderSize = 0;
+            this.Btn_Special_Periods.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Btn_Special_Periods.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            resources.ApplyResources(this.Btn_Special_Periods, "Btn_Special_Periods");
+            this.Btn_Special_Periods.Grueso_Borde = 0;
+            this.Btn_Special_Periods.MouseClickColor = System.Drawing.Color.DarkOliveGreen;
+            this.Btn_Special_Periods.MouseHoverColor = System.Drawing.Color.YellowGreen;
+            this.Btn_Special_Periods.Name = "Btn_Special_Periods";
+            this.Btn_Special_Periods.Padding_Bottom_Texto = 0;
+            this.Btn_Special_Periods.Radio_Boton = 6;
+            this.Btn_Special_Periods.Transparencia_Color = ((byte)(255));
+            this.Btn_Special_Periods.UseVisualStyleBackColor = false;
+            this.Btn_Special_Periods.Click += new System.EventHandler(this.Btn_Special_Periods_Click);
+            // 
+            // Btn_Weekdays
+            // 
+            this.Btn_Weekdays.Back_Color = System.Drawing.Color.FromArgb(((int)(((byte)(186)))), ((int)(((byte)(221)))), ((int)(((byte)(141)))));
+            this.Btn_Weekdays.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Weekdays.BorderColor = System.Drawing.Color.Transparent;
+            this.Btn_Weekdays.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Btn_Weekdays.FlatAppearance.BorderSize = 0;
+            this.Btn_Weekdays.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Btn_Weekdays.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            resources.ApplyResources(this.Btn_Weekdays, "Btn_Weekdays");
+            this.Btn_Weekdays.Grueso_Borde = 0;
+            this.Btn_Weekdays.MouseClickColor = System.Drawing.Color.DarkOliveGreen;
+            this.Btn_Weekdays.MouseHoverColor = System.Drawing.Color.YellowGreen;
+            this.Btn_Weekdays.Name = "Btn_Weekdays";
+            this.Btn_Weekdays.Padding_Bottom_Texto = 0;
+            this.Btn_Weekdays.Radio_Boton = 6;
+            this.Btn_Weekdays.Transparencia_Color = ((byte)(255));
+            this.Btn_Weekdays.UseVisualStyleBackColor = false;
+            this.Btn_Weekdays.Click += new System.EventHandler(this.Btn_Weekdays_Click);
+            // 
+            // panel4
+            // 
+            this.panel4.Controls.Add(this.Btn_OK);
+            resources.ApplyResources(this.panel4, "panel4");
+            this.panel4.Name = "panel4";
+            // 
+            // Btn_OK
+            // 
+            this.Btn_OK.Back_Color = System.Drawing.Color.FromArgb(((int)(((byte)(186)))), ((int)(((byte)(221)))), ((int)(((byte)(141)))));
+            this.Btn_OK.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_OK.BorderColor = System.Drawing.Color.Transparent;
+            this.Btn_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Btn_OK.FlatAppearance.BorderSize = 0;
+            this.Btn_OK.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Btn_OK.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            resources.ApplyResources(this.Btn_OK, "Btn_OK");
+            this.Btn_OK.Grueso_Borde = 0;
+            this.Btn_OK.MouseClickColor = System.Drawing.Color.DarkOliveGreen;
+            this.Btn_OK.MouseHoverColor = System.Drawing.Color.YellowGreen;
+            this.Btn_OK.Name = "Btn_OK";
+            this.Btn_OK.Padding_Bottom_Texto = 0;
+            this.Btn_OK.Radio_Boton = 6;
+            this.Btn_OK.Transparencia_Color = ((byte)(255));
+            this.Btn_OK.UseVisualStyleBackColor = false;
+            this.Btn_OK.Click += new System.EventHandler(this.Btn_OK_click);
+            // 
+            // Form_ScheduleControl
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(61)))), ((int)(((byte)(61)))));
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panel2);
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "Form_ScheduleControl";
+            this.Load += new System.EventHandler(this.Form_SchedulerControl_Load);
+            this.Shown += new System.EventHandler(this.Form_ScheduleControl_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_frontal)).EndInit();
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_wizard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_discovery)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_settings)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_presets)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_help)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_home)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.panel5.ResumeLayout(false);
+            this.panel6.ResumeLayout(false);
+            this.panel4.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.PictureBox pictureBox_frontal;
+        private System.Windows.Forms.Panel panel2;
+        private ShapeControl.myShapesControl myShapesControl1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.PictureBox btn_wizard;
+        private System.Windows.Forms.PictureBox btn_discovery;
+        private System.Windows.Forms.PictureBox btn_settings;
+        private System.Windows.Forms.PictureBox btn_presets;
+        private System.Windows.Forms.PictureBox btn_help;
+        private System.Windows.Forms.PictureBox btn_home;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private Enhanced_Components.myButton Btn_OK;
+        private System.Windows.Forms.Panel panel6;
+        private Enhanced_Components.myButton Btn_Special_Days;
+        private Enhanced_Components.myButton Btn_Special_Periods;
+        private Enhanced_Components.myButton Btn_Weekdays;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Panel panel5;
+        private Enhanced_Components.myRadioButton rb_off;
+        private Enhanced_Components.myRadioButton rb_on;
+    }
+}

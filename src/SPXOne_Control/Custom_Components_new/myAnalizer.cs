@@ -1,0 +1,78 @@
+using DradaLia.src.Custom_Components;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DradaLia
+{
+    public partial class myAnalizer : UserControl
+    {
+        #region Colors
+        private Color Button1Color = Color.FromArgb(128, 255, 128);
+        /// <summary>Color del fondo del botón flatten eq.</summary>
+        public Color Color_Boton1 {
+            set {
+                Button1Color = value;
+                Invalidate();
+            }
+            get {
+                return Button1Color;
+            }
+        }
+        private Color Button2Color = Color.FromArgb(128, 255, 128);
+        /// <summary>Color del fondo del botón Ok.</summary>
+        public Color Color_Boton2
+        {
+            set
+            {
+                Button2Color = value;
+                Invalidate();
+            }
+            get
+            {
+                return Button2Color;
+            }
+        }
+        private Color BarColor = Color.FromArgb(74, 114,176);
+        /// <summary>Color de la barra dB.</summary>
+        public Color Color_Barras
+        {
+            set
+            {
+                BarColor = value;
+                Invalidate();
+            }
+            get
+            {
+                return BarColor;
+            }
+        }
+        #endregion
+        #region Constructor
+        public myAnalizer()
+        {
+            InitializeComponent();
+            // Barras Color
+            mySpectro.Color_Barras = BarColor;
+            // Boton 1 Color
+            myButton1.Back_Color = Button1Color;
+            // Boton 2 Color
+            myButton2.Back_Color = Button2Color;
+        }
+        #endregion
+
+        #region Methodos Generales
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Barras Color
+            mySpectro.Color_Barras = BarColor;
+            mySpectro.UpdateBarras();
+            // Boton 1 Color
+            myButton1.Back_Color = Button1Color;
+            // Boton 2 Color
+            myButton2.Back_Color = Button2Color;
+
+        }
+        #endregion
+    }
+}
