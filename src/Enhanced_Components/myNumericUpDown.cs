@@ -1,0 +1,179 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Enhanced_Components
+{
+    /// <summary>Valor numerico con botones de subir y bajar, dentro de sus limites o de una lista de valores.</summary>
+    public class myNumericUpDown : UserControl
+    {
+        private readonly TextBox inner = new TextBox();
+        private readonly Flecha up, down;
+        private Color borderColor = Color.White;
+        private int borderSize = 4;
+        private Padding borderPadding = new Padding(10, 0, 10, 0);
+        private string lastValid = "0";
+
+        public myNumericUpDown()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            Maxim_Value = 100;
+            Buttons_Default_Color = Color.Black;
+            Buttons_Hover_Color = Color.Green;
+            Buttons_Click_Color = Color.Lime;
+            inner.BorderStyle = BorderStyle.None;
+            inner.Text = "0";
+            inner.TextAlign = HorizontalAlignment.Center;
+            inner.KeyPress += Inner_KeyPress;
+            inner.Leave += (s, e) => Normalizar();
+            up = new Flecha(this, true);
+            down = new Flecha(this, false);
+            Controls.Add(inner);
+            Controls.Add(up);
+            Controls.Add(down);
+        }
+
+        /// <summary>Valor mostrado, con signo cuando Show_Sign.</summary>
+        public string Texto { get { return inner.Text ?? ""; } set { inner.Text = value ?? ""; lastValid = inner.Text; } }
+        public double Maxim_Value { get; set; }
+        public double Minim_Value { get; set; }
+        /// <summary>Valores permitidos; null para cualquier entero entre los limites.</summary>
+        public double[] Value_List { get; set; }
+        public bool Show_Sign { get; set; }
+        public bool ReadOnly { get { return inner.ReadOnly; } set { inner.ReadOnly = value; } }
+        public Color TextBoxBorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
+        public int Border_Size { get { return borderSize; } set { borderSize = value; PerformLayout(); Invalidate(); } }
+        public Padding Border_Padding { get { return borderPadding; } set { borderPadding = value; PerformLayout(); } }
+        public Color Buttons_Default_Color { get; set; }
+        public Color Buttons_Hover_Color { get; set; }
+        public Color Buttons_Click_Color { get; set; }
+
+        /// <summary>Se lanza al soltar cualquiera de los dos botones, con el valor ya cambiado.</summary>
+        public event EventHandler Push_Up_Event;
+        /// <summary>Se lanza al pulsar cualquiera de los dos botones, con el valor ya cambiado.</summary>
+        public event EventHandler Push_Down_Event;
+
+        private string Formato(double v)
+        {
+            long n = (long)Math.Round(v);
+            return Show_Sign ? n.ToString("+#;-#;0", CultureInfo.InvariantCulture) : n.ToString(CultureInfo.InvariantCulture);
+        }
+
+        private bool Leer(string s, out double v)
+        {
+            return double.TryParse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out v);
+        }
+
+        private double Limitar(double v)
+        {
+            if (Value_List != null && Value_List.Length > 0)
+                return Value_List.OrderBy(x => Math.Abs(x - v)).First();
+            return Math.Max(Minim_Value, Math.Min(Maxim_Value, v));
+        }
+
+        /// <summary>Un paso arriba o abajo, al siguiente valor de la lista o de uno en uno entre los limites.</summary>
+        private void Paso(bool subir)
+        {
+            double v;
+            if (!Leer(inner.Text, out v) && !Leer(lastValid, out v)) v = Minim_Value;
+            double n;
+            if (Value_List != null && Value_List.Length > 0)
+            {
+                var mayores = Value_List.Where(x => x > v).ToArray();
+                var menores = Value_List.Where(x => x < v).ToArray();
+                n = subir ? (mayores.Length > 0 ? mayores.Min() : Value_List.Max()) : (menores.Length > 0 ? menores.Max() : Value_List.Min());
+            }
+            else n = Limitar(subir ? v + 1 : v - 1);
+            Texto = Formato(n);
+        }
+
+        private void Inner_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+            e.Handled = !((e.KeyChar == '-' || e.KeyChar == '+') && inner.SelectionStart == 0 && !inner.Text.Contains("-") && !inner.Text.Contains("+"));
+        }
+
+        /// <summary>Lo escrito se lleva a los limites; si no es un numero vuelve el ultimo valor valido.</summary>
+        private void Normalizar()
+        {
+            double v;
+            Texto = Leer(inner.Text, out v) ? Formato(Limitar(v)) : lastValid;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int bw = Math.Max(8, Height / 2);
+            int x = borderSize + borderPadding.Left;
+            up.SetBounds(Width - borderSize - bw, borderSize, bw, (Height - 2 * borderSize) / 2);
+            down.SetBounds(Width - borderSize - bw, borderSize + (Height - 2 * borderSize) / 2, bw, (Height - 2 * borderSize) / 2);
+            int w = Math.Max(1, Width - x - borderSize - bw - borderPadding.Right);
+            inner.SetBounds(x, Math.Max(borderSize, (Height - inner.Height) / 2), w, inner.Height);
+        }
+
+        protected override void OnResize(EventArgs e) { base.OnResize(e); PerformLayout(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); inner.Font = Font; PerformLayout(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); inner.BackColor = BackColor; }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); inner.ForeColor = ForeColor; up.Invalidate(); down.Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (borderSize <= 0) return;
+            using (Pen p = new Pen(borderColor, borderSize))
+            {
+                p.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
+                e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+            }
+        }
+
+        private class Flecha : Control
+        {
+            private readonly myNumericUpDown owner;
+            private readonly bool arriba;
+            private bool hover, pulsado;
+
+            public Flecha(myNumericUpDown owner, bool arriba)
+            {
+                this.owner = owner;
+                this.arriba = arriba;
+                SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.Selectable, false);
+                SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
+            }
+
+            protected override void OnMouseEnter(EventArgs e) { hover = true; Invalidate(); }
+            protected override void OnMouseLeave(EventArgs e) { hover = false; Invalidate(); }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                if (!owner.Enabled) return;
+                pulsado = true;
+                owner.inner.Focus();
+                owner.Paso(arriba);
+                Invalidate();
+                if (owner.Push_Down_Event != null) owner.Push_Down_Event(owner, EventArgs.Empty);
+            }
+
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                if (!pulsado) return;
+                pulsado = false;
+                Invalidate();
+                if (owner.Push_Up_Event != null) owner.Push_Up_Event(owner, EventArgs.Empty);
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                Color fondo = pulsado ? owner.Buttons_Click_Color : hover ? owner.Buttons_Hover_Color : owner.Buttons_Default_Color;
+                e.Graphics.Clear(fondo.A == 0 ? owner.BackColor : fondo);
+                int w = Width, h = Height, m = Math.Max(2, Math.Min(w, h) / 4);
+                Point[] tri = arriba
+                    ? new[] { new Point(m, h - m), new Point(w - m, h - m), new Point(w / 2, m) }
+                    : new[] { new Point(m, m), new Point(w - m, m), new Point(w / 2, h - m) };
+                using (SolidBrush b = new SolidBrush(owner.ForeColor)) e.Graphics.FillPolygon(b, tri);
+            }
+        }
+    }
+}

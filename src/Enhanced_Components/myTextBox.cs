@@ -1,0 +1,136 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Enhanced_Components
+{
+    /// <summary>Caja de texto con borde propio y filtro de entrada.</summary>
+    public class myTextBox : UserControl
+    {
+        public enum txtFilter { None, NONE, NO_FILTER, Numeric, NUMERO, UNSIGNED_INTEGER_FILTER, IP, Date, Fecha, Time, Hours, Just_Hour, only_time, Password }
+
+        private readonly TextBox inner = new TextBox();
+        private Color borderColor = Color.White;
+        private int borderSize = 4;
+        private Padding borderPadding = new Padding(10, 0, 10, 0);
+
+        public myTextBox()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            inner.BorderStyle = BorderStyle.None;
+            inner.BackColor = BackColor;
+            inner.ForeColor = ForeColor;
+            inner.KeyPress += Inner_KeyPress;
+            inner.KeyDown += Inner_KeyDown;
+            inner.Leave += Inner_Leave;
+            Controls.Add(inner);
+        }
+
+        /// <summary>Contenido de la caja.</summary>
+        public string Texto { get { return inner.Text ?? ""; } set { inner.Text = value ?? ""; } }
+        public txtFilter Text_Filter { get; set; }
+        public char PasswordChar { get { return inner.PasswordChar; } set { inner.PasswordChar = value; } }
+        public int MaxLength { get { return inner.MaxLength; } set { inner.MaxLength = value; } }
+        public HorizontalAlignment TextAlign { get { return inner.TextAlign; } set { inner.TextAlign = value; } }
+        public Color TextBoxBorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
+        public int Border_Size { get { return borderSize; } set { borderSize = value; PerformLayout(); Invalidate(); } }
+        public Padding Border_Padding { get { return borderPadding; } set { borderPadding = value; PerformLayout(); } }
+
+        private static bool IsDate(txtFilter f) { return f == txtFilter.Date || f == txtFilter.Fecha; }
+        private static bool IsTime(txtFilter f) { return f == txtFilter.Time || f == txtFilter.Hours || f == txtFilter.Just_Hour || f == txtFilter.only_time; }
+        private string Mask { get { return IsDate(Text_Filter) ? "--/--/--" : "--:--"; } }
+
+        /// <summary>Decide si un digito puede ocupar la posicion pos de la mascara ya escrita.</summary>
+        private bool DigitAllowed(string t, int pos, char c)
+        {
+            if (IsDate(Text_Filter))
+            {
+                if (pos == 0) return c <= '3';
+                if (pos == 1) return t[0] != '3' || c <= '1';
+                if (pos == 3) return c <= '1';
+                if (pos == 4) return t[3] != '1' || c <= '2';
+                return true;
+            }
+            if (pos == 0) return c <= '2';
+            if (pos == 1) return t[0] != '2' || c <= '3';
+            if (pos == 3) return c <= '5';
+            return true;
+        }
+
+        private void Inner_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            txtFilter f = Text_Filter;
+            if (char.IsControl(e.KeyChar) && !IsDate(f) && !IsTime(f)) return;
+            switch (f)
+            {
+                case txtFilter.Numeric: case txtFilter.NUMERO: case txtFilter.UNSIGNED_INTEGER_FILTER:
+                    e.Handled = !char.IsDigit(e.KeyChar); break;
+                case txtFilter.IP:
+                    e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '.'); break;
+                case txtFilter.Password:
+                    e.Handled = e.KeyChar < ' '; break;
+                default:
+                    if (!IsDate(f) && !IsTime(f)) return;
+                    e.Handled = true;
+                    if (e.KeyChar < '0' || e.KeyChar > '9') return;
+                    string mask = Mask, t = inner.Text;
+                    if (t.Length != mask.Length || t[2] != mask[2]) t = mask;
+                    int pos = inner.SelectionLength == t.Length ? 0 : inner.SelectionStart;
+                    if (pos < t.Length && !char.IsDigit(mask[pos]) && mask[pos] != '-') pos++;
+                    if (pos >= t.Length || !DigitAllowed(t, pos, e.KeyChar)) return;
+                    inner.Text = t.Substring(0, pos) + e.KeyChar + t.Substring(pos + 1);
+                    pos++;
+                    if (pos < t.Length && mask[pos] != '-') pos++;
+                    inner.SelectionStart = pos;
+                    break;
+            }
+        }
+
+        private void Inner_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!IsDate(Text_Filter) && !IsTime(Text_Filter)) return;
+            if (e.KeyCode != Keys.Back && e.KeyCode != Keys.Delete) return;
+            e.Handled = e.SuppressKeyPress = true;
+            string mask = Mask, t = inner.Text;
+            if (t.Length != mask.Length) { inner.Text = mask; return; }
+            int pos = e.KeyCode == Keys.Back ? inner.SelectionStart - 1 : inner.SelectionStart;
+            if (pos >= 0 && pos < t.Length && mask[pos] != '-') pos += e.KeyCode == Keys.Back ? -1 : 1;
+            if (pos < 0 || pos >= t.Length) return;
+            inner.Text = t.Substring(0, pos) + '-' + t.Substring(pos + 1);
+            inner.SelectionStart = pos;
+        }
+
+        /// <summary>Una fecha o una hora a medio escribir vuelve a quedar vacia.</summary>
+        private void Inner_Leave(object sender, EventArgs e)
+        {
+            if (!IsDate(Text_Filter) && !IsTime(Text_Filter)) return;
+            string t = inner.Text;
+            if (t == Mask || !t.Contains("-")) return;
+            inner.Text = Mask;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int x = borderSize + borderPadding.Left;
+            int w = Math.Max(1, Width - x - borderSize - borderPadding.Right);
+            inner.SetBounds(x, Math.Max(borderSize, (Height - inner.Height) / 2), w, inner.Height);
+        }
+
+        protected override void OnResize(EventArgs e) { base.OnResize(e); PerformLayout(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); inner.Font = Font; PerformLayout(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); inner.BackColor = BackColor; }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); inner.ForeColor = ForeColor; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (borderSize <= 0) return;
+            using (Pen p = new Pen(borderColor, borderSize))
+            {
+                p.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
+                e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+            }
+        }
+    }
+}
