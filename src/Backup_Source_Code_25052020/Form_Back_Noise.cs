@@ -4,8 +4,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using DradaLia.src.Custom_Components;
-using DradaLia.src.DSP_Core;
-using DradaLia.src.Languages;
 using DradaLia.src.Custom_Components.Config;
  
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using DradaLia.src.Custom_Components;
 using static DradaLia.src.Custom_Components.myComunicaciones;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

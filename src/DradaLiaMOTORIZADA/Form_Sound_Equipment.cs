@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Enhanced_Components;
 using DradaLia.src.Custom_Components;
 using System.Configuration;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using DradaLia.src.Custom_Components;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

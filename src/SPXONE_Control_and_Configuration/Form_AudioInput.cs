@@ -1,6 +1,4 @@
-using Microsoft.VisualBasic.PowerPacks;
 using System;
-using System.Activities;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Threading;

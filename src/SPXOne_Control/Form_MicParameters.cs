@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Configuration;
 using DradaLia.src.Custom_Components;
+using Custom_Components = DradaLia.src.Custom_Components;
 
 namespace DradaLia
 {

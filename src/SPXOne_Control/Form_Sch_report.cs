@@ -6,6 +6,7 @@ using DradaLia.src.Custom_Components;
 using static DradaLia.src.Custom_Components.myComunicaciones;
 using System.Configuration;
 using DradaLia.Properties;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

@@ -2,6 +2,7 @@ using DradaLia.src.Custom_Components;
 using System;
 using System.Windows.Forms;
 using Enhanced_Components;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

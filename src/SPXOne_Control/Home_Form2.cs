@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using DradaLia.src.Custom_Components;
 using System.Collections.Generic;
-using DradaLia.src.Data_Stuff;
 using System.Threading;
 using DradaLia.src.Custom_Components.Config;
 using System.Security.Cryptography.X509Certificates;

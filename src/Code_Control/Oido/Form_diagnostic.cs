@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DradaLia.src.Custom_Components;
 using ShapeControl;
 using System.Configuration;
+using Config = DradaLia.src.Custom_Components.Config;
 
 
 namespace DradaLia

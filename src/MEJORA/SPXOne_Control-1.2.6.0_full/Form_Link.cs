@@ -1,4 +1,3 @@
-using DradaLia.src.Comun;
 using DradaLia.src.Custom_Components;
 using DradaLia.src.Custom_Components.Config;
 using System;

@@ -5,6 +5,7 @@ using System.Drawing;
 using DradaLia.src.Custom_Components;
 using static DradaLia.src.Custom_Components.myComunicaciones;
 using System.Configuration;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

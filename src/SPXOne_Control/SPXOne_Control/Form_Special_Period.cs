@@ -7,6 +7,7 @@ namespace DradaLia
     using System.Drawing;
     using Enhanced_Components;
     using DradaLia.src.Custom_Components;
+    using Config = DradaLia.src.Custom_Components.Config;
 
     public partial class Form_Special_Period : Form
     {

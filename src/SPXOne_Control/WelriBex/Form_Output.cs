@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DradaLia.src.Custom_Components;
 using DradaLia.src.Custom_Components.Config;
-using DradaLia.src.Custom_GraphicObjects;
 using System.Security.Cryptography;
 using System.Configuration;
 

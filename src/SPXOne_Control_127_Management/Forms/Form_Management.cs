@@ -10,6 +10,7 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Font = iTextSharp.text.Font;
 using Image = iTextSharp.text.Image;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {
@@ -353,7 +354,7 @@ namespace DradaLia
                         doc.Open();
                         doc.SetMargins(20f, 20f, 10, 10);
 
-                        Font _standardFont = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.GRAY);
+                        Font _standardFont = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Gray);
                         Paragraph ph1 = new Paragraph("Document created by SPXOne Control v" + Properties.Settings.Default.VERSION, _standardFont);
                         Paragraph ph2 = new Paragraph(Config.Parametres.Empresa_instaladora, _standardFont);
                         ph1.Alignment = Element.ALIGN_LEFT;
@@ -366,12 +367,12 @@ namespace DradaLia
                         cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell1.VerticalAlignment = Element.ALIGN_CENTER;
                         cell1.AddElement(ph1);
-                        cell1.BorderColor = BaseColor.WHITE;
+                        cell1.BorderColor = BaseColor.White;
                         PdfPCell cell2 = new PdfPCell();
                         cell2.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell2.VerticalAlignment = Element.ALIGN_CENTER;
                         cell2.AddElement(ph2);
-                        cell2.BorderColor = BaseColor.WHITE;
+                        cell2.BorderColor = BaseColor.White;
                         table1.AddCell(cell1);
                         table1.AddCell(cell2);
 
@@ -385,12 +386,12 @@ namespace DradaLia
                         gif.ScalePercent(12);
                         doc.Add(gif);
 
-                        Font _standardFont3 = FontFactory.GetFont("Helvetica-Bold", 36, BaseColor.BLACK);
+                        Font _standardFont3 = FontFactory.GetFont("Helvetica-Bold", 36, BaseColor.Black);
                         Paragraph ph3 = new Paragraph("CONFIG REPORT", _standardFont3);
                         ph3.Alignment = Element.ALIGN_CENTER;
                         doc.Add(ph3);
 
-                        Font _standardFont4 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.BLACK);
+                        Font _standardFont4 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.Black);
 
                         string sn1;
                         int num = Convert.ToInt32(x.sn.Substring(4, 4));
@@ -406,10 +407,10 @@ namespace DradaLia
                         doc.Add(ph5);
                         doc.Add(new Paragraph("\n"));
 
-                        Font _standardFont6 = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
-                        Font _standardFont7 = FontFactory.GetFont("Helvetica", 10, BaseColor.BLACK);
-                        Font _standardFont8 = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.RED);
-                        Font _standardFont9 = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.GREEN);
+                        Font _standardFont6 = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.Black);
+                        Font _standardFont7 = FontFactory.GetFont("Helvetica", 10, BaseColor.Black);
+                        Font _standardFont8 = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Red);
+                        Font _standardFont9 = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Green);
 
                         Paragraph ph6 = new Paragraph("Name:  ", _standardFont6);
                         Paragraph ph7 = new Paragraph(y.Name, _standardFont6);
@@ -457,90 +458,90 @@ namespace DradaLia
                         PdfPCell cell3 = new PdfPCell();
                         cell3.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell3.VerticalAlignment = Element.ALIGN_CENTER;
-                        cell3.BorderColor = BaseColor.WHITE;
+                        cell3.BorderColor = BaseColor.White;
                         cell3.AddElement(ph6);
                         PdfPCell cell4 = new PdfPCell();
                         cell4.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell4.VerticalAlignment = Element.ALIGN_CENTER;
                         cell4.AddElement(ph7);
-                        cell4.BorderColor = BaseColor.WHITE;
+                        cell4.BorderColor = BaseColor.White;
 
                         PdfPCell cell5 = new PdfPCell();
                         cell5.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell5.VerticalAlignment = Element.ALIGN_CENTER;
                         cell5.AddElement(ph8);
-                        cell5.BorderColor = BaseColor.WHITE;
+                        cell5.BorderColor = BaseColor.White;
                         PdfPCell cell6 = new PdfPCell();
                         cell6.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell6.VerticalAlignment = Element.ALIGN_CENTER;
                         cell6.AddElement(ph9);
-                        cell6.BorderColor = BaseColor.WHITE;
+                        cell6.BorderColor = BaseColor.White;
 
                         PdfPCell cell7 = new PdfPCell();
                         cell7.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell7.VerticalAlignment = Element.ALIGN_CENTER;
                         cell7.AddElement(ph10);
-                        cell7.BorderColor = BaseColor.WHITE;
+                        cell7.BorderColor = BaseColor.White;
                         PdfPCell cell8 = new PdfPCell();
                         cell8.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell8.VerticalAlignment = Element.ALIGN_CENTER;
                         cell8.AddElement(ph11);
-                        cell8.BorderColor = BaseColor.WHITE;
+                        cell8.BorderColor = BaseColor.White;
 
                         PdfPCell cell9 = new PdfPCell();
                         cell9.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell9.VerticalAlignment = Element.ALIGN_CENTER;
                         cell9.AddElement(ph12);
-                        cell9.BorderColor = BaseColor.WHITE;
+                        cell9.BorderColor = BaseColor.White;
                         PdfPCell cell10 = new PdfPCell();
                         cell10.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell10.VerticalAlignment = Element.ALIGN_CENTER;
                         cell10.AddElement(ph13);
-                        cell10.BorderColor = BaseColor.WHITE;
+                        cell10.BorderColor = BaseColor.White;
 
                         PdfPCell cell11 = new PdfPCell();
                         cell11.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell11.VerticalAlignment = Element.ALIGN_CENTER;
                         cell11.AddElement(ph14);
-                        cell11.BorderColor = BaseColor.WHITE;
+                        cell11.BorderColor = BaseColor.White;
                         PdfPCell cell12 = new PdfPCell();
                         cell12.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell12.VerticalAlignment = Element.ALIGN_CENTER;
                         cell12.AddElement(ph15);
-                        cell12.BorderColor = BaseColor.WHITE;
+                        cell12.BorderColor = BaseColor.White;
 
                         PdfPCell cell13 = new PdfPCell();
                         cell13.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell13.VerticalAlignment = Element.ALIGN_CENTER;
                         cell13.AddElement(ph16);
-                        cell13.BorderColor = BaseColor.WHITE;
+                        cell13.BorderColor = BaseColor.White;
                         PdfPCell cell14 = new PdfPCell();
                         cell14.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell14.VerticalAlignment = Element.ALIGN_CENTER;
                         cell14.AddElement(ph17);
-                        cell14.BorderColor = BaseColor.WHITE;
+                        cell14.BorderColor = BaseColor.White;
 
                         PdfPCell cell15 = new PdfPCell();
                         cell15.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell15.VerticalAlignment = Element.ALIGN_CENTER;
                         cell15.AddElement(ph18);
-                        cell15.BorderColor = BaseColor.WHITE;
+                        cell15.BorderColor = BaseColor.White;
                         PdfPCell cell16 = new PdfPCell();
                         cell16.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell16.VerticalAlignment = Element.ALIGN_CENTER;
                         cell16.AddElement(ph19);
-                        cell16.BorderColor = BaseColor.WHITE;
+                        cell16.BorderColor = BaseColor.White;
 
                         PdfPCell cell17 = new PdfPCell();
                         cell17.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell17.VerticalAlignment = Element.ALIGN_CENTER;
                         cell17.AddElement(ph20);
-                        cell17.BorderColor = BaseColor.WHITE;
+                        cell17.BorderColor = BaseColor.White;
                         PdfPCell cell18 = new PdfPCell();
                         cell18.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell18.VerticalAlignment = Element.ALIGN_CENTER;
                         cell18.AddElement(ph21);
-                        cell18.BorderColor = BaseColor.WHITE;
+                        cell18.BorderColor = BaseColor.White;
 
                         table2.AddCell(cell3);
                         table2.AddCell(cell4);
@@ -564,14 +565,14 @@ namespace DradaLia
                         doc.NewPage();
                         doc.Add(table1);
 
-                        Font _standardFont10 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.BLACK);
+                        Font _standardFont10 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.Black);
                         Paragraph ph22 = new Paragraph("1. Device Data", _standardFont10);
                         doc.Add(ph22);
                         doc.Add(new Paragraph("\n\n"));
                         PdfPTable table5 = new PdfPTable(4);
                         table5.HorizontalAlignment = Element.ALIGN_CENTER;
 
-                        Font _standardFont11 = FontFactory.GetFont("Helvetica-Bold", 12, BaseColor.BLACK);
+                        Font _standardFont11 = FontFactory.GetFont("Helvetica-Bold", 12, BaseColor.Black);
                         Paragraph ph23 = new Paragraph("Model", _standardFont11);
                         Paragraph ph24 = new Paragraph("Device Name", _standardFont11);
                         Paragraph ph25 = new Paragraph("Firmware", _standardFont11);
@@ -700,12 +701,12 @@ namespace DradaLia
                         PdfPCell cell19 = new PdfPCell();
                         cell19.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell19.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell19.BorderColor = BaseColor.BLACK;
+                        cell19.BorderColor = BaseColor.Black;
                         cell19.AddElement(ph40);
                         PdfPCell cell20 = new PdfPCell();
                         cell20.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell20.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell20.BorderColor = BaseColor.BLACK;
+                        cell20.BorderColor = BaseColor.Black;
 
 
                         if (x.preset == 0)
@@ -899,12 +900,12 @@ namespace DradaLia
                         PdfPCell cell21 = new PdfPCell();
                         cell21.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell21.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell21.BorderColor = BaseColor.BLACK;
+                        cell21.BorderColor = BaseColor.Black;
                         cell21.AddElement(ph55);
                         PdfPCell cell22 = new PdfPCell();
                         cell22.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell22.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell22.BorderColor = BaseColor.BLACK;
+                        cell22.BorderColor = BaseColor.Black;
 
 
                         if (x.calibrated == 0)
@@ -1653,12 +1654,12 @@ namespace DradaLia
                         PdfPCell cell23 = new PdfPCell();
                         cell23.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell23.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell23.BorderColor = BaseColor.BLACK;
+                        cell23.BorderColor = BaseColor.Black;
                         cell23.AddElement(ph110);
                         PdfPCell cell24 = new PdfPCell();
                         cell24.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell24.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell24.BorderColor = BaseColor.BLACK;
+                        cell24.BorderColor = BaseColor.Black;
 
 
                         if (x.verif_enable == 0)
@@ -1718,7 +1719,7 @@ namespace DradaLia
                             PdfPCell cell25 = new PdfPCell();
                             cell25.HorizontalAlignment = Element.ALIGN_LEFT;
                             cell25.VerticalAlignment = Element.ALIGN_LEFT;
-                            cell25.BorderColor = BaseColor.BLACK;
+                            cell25.BorderColor = BaseColor.Black;
 
                             if (z.type == 3)
                             {
@@ -1795,12 +1796,12 @@ namespace DradaLia
                         PdfPCell cell26 = new PdfPCell();
                         cell26.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell26.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell26.BorderColor = BaseColor.BLACK;
+                        cell26.BorderColor = BaseColor.Black;
                         cell26.AddElement(ph131);
                         PdfPCell cell27 = new PdfPCell();
                         cell27.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell27.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell27.BorderColor = BaseColor.BLACK;
+                        cell27.BorderColor = BaseColor.Black;
 
 
                         if (SCHEDULER_CONTROL == 0)
@@ -1826,7 +1827,7 @@ namespace DradaLia
                         PdfPCell cell28 = new PdfPCell(new Paragraph("WEEKDAYS", _standardFont11));
                         cell28.VerticalAlignment = Element.ALIGN_CENTER;
                         cell28.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell28.BorderColor = BaseColor.BLACK;
+                        cell28.BorderColor = BaseColor.Black;
                         cell28.BorderWidth = 1;
                         table22.AddCell(cell28);
 
@@ -1838,7 +1839,7 @@ namespace DradaLia
                         PdfPCell cell29 = new PdfPCell(new Paragraph("MONDAY", _standardFont11));
                         cell29.VerticalAlignment = Element.ALIGN_CENTER;
                         cell29.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell29.BorderColor = BaseColor.BLACK;
+                        cell29.BorderColor = BaseColor.Black;
                         cell29.BorderWidth = 1;
                         table23.AddCell(cell29);
 
@@ -1889,7 +1890,7 @@ namespace DradaLia
                         PdfPCell cell30 = new PdfPCell(new Paragraph("TUESDAY", _standardFont11));
                         cell30.VerticalAlignment = Element.ALIGN_CENTER;
                         cell30.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell30.BorderColor = BaseColor.BLACK;
+                        cell30.BorderColor = BaseColor.Black;
                         cell30.BorderWidth = 1;
                         table25.AddCell(cell30);
                         doc.Add(table25);
@@ -1934,7 +1935,7 @@ namespace DradaLia
                         PdfPCell cell31 = new PdfPCell(new Paragraph("WEDNESDAY", _standardFont11));
                         cell31.VerticalAlignment = Element.ALIGN_CENTER;
                         cell31.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell31.BorderColor = BaseColor.BLACK;
+                        cell31.BorderColor = BaseColor.Black;
                         cell31.BorderWidth = 1;
                         table27.AddCell(cell31);
                         doc.Add(table27);
@@ -1978,7 +1979,7 @@ namespace DradaLia
                         PdfPCell cell32 = new PdfPCell(new Paragraph("THURSDAY", _standardFont11));
                         cell32.VerticalAlignment = Element.ALIGN_CENTER;
                         cell32.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell32.BorderColor = BaseColor.BLACK;
+                        cell32.BorderColor = BaseColor.Black;
                         cell32.BorderWidth = 1;
                         table29.AddCell(cell32);
                         doc.Add(table29);
@@ -2023,7 +2024,7 @@ namespace DradaLia
                         PdfPCell cell33 = new PdfPCell(new Paragraph("FRIDAY", _standardFont11));
                         cell33.VerticalAlignment = Element.ALIGN_CENTER;
                         cell33.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell33.BorderColor = BaseColor.BLACK;
+                        cell33.BorderColor = BaseColor.Black;
                         cell33.BorderWidth = 1;
                         table31.AddCell(cell33);
                         doc.Add(table31);
@@ -2068,7 +2069,7 @@ namespace DradaLia
                         PdfPCell cell34 = new PdfPCell(new Paragraph("SATURDAY", _standardFont11));
                         cell34.VerticalAlignment = Element.ALIGN_CENTER;
                         cell34.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell34.BorderColor = BaseColor.BLACK;
+                        cell34.BorderColor = BaseColor.Black;
                         cell34.BorderWidth = 1;
                         table33.AddCell(cell34);
                         doc.Add(table33);
@@ -2112,7 +2113,7 @@ namespace DradaLia
                         PdfPCell cell35 = new PdfPCell(new Paragraph("SUNDAY", _standardFont11));
                         cell35.VerticalAlignment = Element.ALIGN_CENTER;
                         cell35.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell35.BorderColor = BaseColor.BLACK;
+                        cell35.BorderColor = BaseColor.Black;
                         cell35.BorderWidth = 1;
                         table35.AddCell(cell35);
                         doc.Add(table35);
@@ -2158,7 +2159,7 @@ namespace DradaLia
                         PdfPCell cell36 = new PdfPCell(new Paragraph("SPECIAL PERIODS", _standardFont11));
                         cell36.VerticalAlignment = Element.ALIGN_CENTER;
                         cell36.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell36.BorderColor = BaseColor.BLACK;
+                        cell36.BorderColor = BaseColor.Black;
                         cell36.BorderWidth = 1;
                         table37.AddCell(cell36);
                         doc.Add(table37);
@@ -2213,7 +2214,7 @@ namespace DradaLia
                         PdfPCell cell37 = new PdfPCell(new Paragraph("SPECIAL DAYS", _standardFont11));
                         cell37.VerticalAlignment = Element.ALIGN_CENTER;
                         cell37.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell37.BorderColor = BaseColor.BLACK;
+                        cell37.BorderColor = BaseColor.Black;
                         cell37.BorderWidth = 1;
                         table39.AddCell(cell37);
                         doc.Add(table39);

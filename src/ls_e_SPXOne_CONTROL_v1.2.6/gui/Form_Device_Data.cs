@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using static DradaLia.src.Custom_Components.myComunicaciones;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DradaLia.src.Calibration;
 using DradaLia.src.Custom_Components;
 using Enhanced_Components;
 using DradaLia.src.Custom_Components.Config;
-using DradaLia.src.Config;
 using System.IO;
 using iTextSharp;
 using iTextSharp.text;
@@ -15,7 +13,6 @@ using System.Drawing;
 using System.Configuration;
 using myResponsive = DradaLia.src.Custom_Components.myResponsive;
 using System.Resources;
-using myMessageBox = DradaLia.src.Custom_Components.myMessageBox;
 
 namespace DradaLia
 {
@@ -342,7 +339,7 @@ namespace DradaLia
                         document.Open();
                         document.SetMargins(20, 20, 10, 10);
 
-                        iTextSharp.text.Font headerFont = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.GRAY);
+                        iTextSharp.text.Font headerFont = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Gray);
                         Paragraph paragraph1 = new Paragraph("Document created by SPXOne Control v" + DradaLia.Properties.Settings.Default.VERSION, headerFont);
                         Paragraph paragraph2 = new Paragraph(Parametres.Empresa_instaladora, headerFont);
                         paragraph1.Alignment = Element.ALIGN_LEFT;
@@ -356,13 +353,13 @@ namespace DradaLia
                         cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell1.VerticalAlignment = Element.ALIGN_CENTER;
                         cell1.AddElement(paragraph1);
-                        cell1.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        cell1.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell cell2 = new PdfPCell(); 
                         cell2.HorizontalAlignment = Element.ALIGN_RIGHT;
                         cell2.VerticalAlignment = Element.ALIGN_CENTER;
                         cell2.AddElement(paragraph2);
-                        cell2.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        cell2.BorderColor = iTextSharp.text.BaseColor.White;
 
                         table_header.AddCell(cell1);
                         table_header.AddCell(cell2);
@@ -378,12 +375,12 @@ namespace DradaLia
 
                         document.Add(spxone_logo);
 
-                        iTextSharp.text.Font text2 = FontFactory.GetFont("Helvetica-Bold", 36, BaseColor.BLACK);
+                        iTextSharp.text.Font text2 = FontFactory.GetFont("Helvetica-Bold", 36, BaseColor.Black);
                         Paragraph paragraph4 = new Paragraph("CONFIG REPORT", text2);
                         paragraph4.Alignment = Element.ALIGN_CENTER;
                         document.Add(paragraph4);
 
-                        iTextSharp.text.Font text3 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.BLACK);
+                        iTextSharp.text.Font text3 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.Black);
 
                         //Correct wrong SN at production - SERIES 6XXXF WRONG TO 6XX    
                         string responseSNDevice;
@@ -400,10 +397,10 @@ namespace DradaLia
                         document.Add(paragraph6);
                         document.Add(new Paragraph("\n"));
 
-                        iTextSharp.text.Font text4 = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
-                        iTextSharp.text.Font text41 = FontFactory.GetFont("Helvetica", 10, BaseColor.BLACK);
-                        iTextSharp.text.Font red_text = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.RED);
-                        iTextSharp.text.Font green_text = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.GREEN);
+                        iTextSharp.text.Font text4 = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.Black);
+                        iTextSharp.text.Font text41 = FontFactory.GetFont("Helvetica", 10, BaseColor.Black);
+                        iTextSharp.text.Font red_text = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Red);
+                        iTextSharp.text.Font green_text = FontFactory.GetFont("Helvetica-Bold", 10, BaseColor.Green);
                         Paragraph paragraph7 = new Paragraph("Name:  ", text4);
                         Paragraph paragraph8 = new Paragraph(dev_data.Name, text4);
                         paragraph7.Alignment = Element.ALIGN_RIGHT;
@@ -443,103 +440,103 @@ namespace DradaLia
                         PdfPCell row1 = new PdfPCell();
                         row1.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row1.VerticalAlignment = Element.ALIGN_CENTER;
-                        row1.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row1.BorderColor = iTextSharp.text.BaseColor.White;
                         row1.AddElement(paragraph7);
 
                         PdfPCell row2 = new PdfPCell();
                         row2.HorizontalAlignment = Element.ALIGN_LEFT;
                         row2.VerticalAlignment = Element.ALIGN_CENTER;
                         row2.AddElement(paragraph8);
-                        row2.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row2.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row3 = new PdfPCell();
                         row3.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row3.VerticalAlignment = Element.ALIGN_CENTER;
                         row3.AddElement(paragraph9);
-                        row3.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row3.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row4 = new PdfPCell();
                         row4.HorizontalAlignment = Element.ALIGN_LEFT;
                         row4.VerticalAlignment = Element.ALIGN_CENTER;
                         row4.AddElement(paragraph10);
-                        row4.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row4.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row5 = new PdfPCell();
                         row5.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row5.VerticalAlignment = Element.ALIGN_CENTER;
                         row5.AddElement(paragraph11);
-                        row5.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row5.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row6 = new PdfPCell();
                         row6.HorizontalAlignment = Element.ALIGN_LEFT;
                         row6.VerticalAlignment = Element.ALIGN_CENTER;
                         row6.AddElement(paragraph12);
-                        row6.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row6.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row7 = new PdfPCell();
                         row7.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row7.VerticalAlignment = Element.ALIGN_CENTER;
                         row7.AddElement(paragraph13);
-                        row7.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row7.BorderColor = iTextSharp.text.BaseColor.White;
 
 
                         PdfPCell row8 = new PdfPCell();
                         row8.HorizontalAlignment = Element.ALIGN_LEFT;
                         row8.VerticalAlignment = Element.ALIGN_CENTER;
                         row8.AddElement(paragraph14);
-                        row8.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row8.BorderColor = iTextSharp.text.BaseColor.White;
 
 
                         PdfPCell row9 = new PdfPCell();
                         row9.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row9.VerticalAlignment = Element.ALIGN_CENTER;
                         row9.AddElement(paragraph15);
-                        row9.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row9.BorderColor = iTextSharp.text.BaseColor.White;
 
 
                         PdfPCell row10 = new PdfPCell();
                         row10.HorizontalAlignment = Element.ALIGN_LEFT;
                         row10.VerticalAlignment = Element.ALIGN_CENTER;
                         row10.AddElement(paragraph16);
-                        row10.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row10.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row11 = new PdfPCell();
                         row11.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row11.VerticalAlignment = Element.ALIGN_CENTER;
                         row11.AddElement(paragraph17);
-                        row11.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row11.BorderColor = iTextSharp.text.BaseColor.White;
 
 
                         PdfPCell row12 = new PdfPCell();
                         row12.HorizontalAlignment = Element.ALIGN_LEFT;
                         row12.VerticalAlignment = Element.ALIGN_CENTER;
                         row12.AddElement(paragraph18);
-                        row12.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row12.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row13 = new PdfPCell();
                         row13.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row13.VerticalAlignment = Element.ALIGN_CENTER;
                         row13.AddElement(paragraph19);
-                        row13.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row13.BorderColor = iTextSharp.text.BaseColor.White;
 
 
                         PdfPCell row14 = new PdfPCell();
                         row14.HorizontalAlignment = Element.ALIGN_LEFT;
                         row14.VerticalAlignment = Element.ALIGN_CENTER;
                         row14.AddElement(paragraph20);
-                        row14.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row14.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row15 = new PdfPCell();
                         row15.HorizontalAlignment = Element.ALIGN_RIGHT;
                         row15.VerticalAlignment = Element.ALIGN_CENTER;
                         row15.AddElement(paragraph21);
-                        row15.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row15.BorderColor = iTextSharp.text.BaseColor.White;
 
                         PdfPCell row16 = new PdfPCell();
                         row16.HorizontalAlignment = Element.ALIGN_LEFT;
                         row16.VerticalAlignment = Element.ALIGN_CENTER;
                         row16.AddElement(paragraph22);
-                        row16.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                        row16.BorderColor = iTextSharp.text.BaseColor.White;
 
                         table_v1.AddCell(row1);
                         table_v1.AddCell(row2);
@@ -563,7 +560,7 @@ namespace DradaLia
                         document.NewPage();
                         document.Add(table_header);
 
-                        iTextSharp.text.Font text5 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.BLACK);
+                        iTextSharp.text.Font text5 = FontFactory.GetFont("Helvetica-Bold", 24, BaseColor.Black);
                         Paragraph paragraph23 = new Paragraph("1. Device Data", text5);
                         document.Add(paragraph23);
                         document.Add(new Paragraph("\n\n"));
@@ -571,7 +568,7 @@ namespace DradaLia
                         PdfPTable table_v2 = new PdfPTable(4);
                         table_v2.HorizontalAlignment = Element.ALIGN_CENTER;
 
-                        iTextSharp.text.Font text6 = FontFactory.GetFont("Helvetica-Bold", 12, BaseColor.BLACK);
+                        iTextSharp.text.Font text6 = FontFactory.GetFont("Helvetica-Bold", 12, BaseColor.Black);
                         Paragraph paragraph30 = new Paragraph("Model", text6);
                         Paragraph paragraph31 = new Paragraph("Device Name", text6);
                         Paragraph paragraph32 = new Paragraph("Firmware", text6);
@@ -684,13 +681,13 @@ namespace DradaLia
                         PdfPCell cell2_preset_header = new PdfPCell();
                         cell2_preset_header.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell2_preset_header.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell2_preset_header.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell2_preset_header.BorderColor = iTextSharp.text.BaseColor.Black;
                         cell2_preset_header.AddElement(paragraph_preset);
 
                         PdfPCell cell2_preset_content = new PdfPCell();
                         cell2_preset_content.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell2_preset_content.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell2_preset_content.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell2_preset_content.BorderColor = iTextSharp.text.BaseColor.Black;
                         if (config.preset == 0) cell2_preset_content.AddElement(paragraph_preset_test1);
                         else if (config.preset == 1) cell2_preset_content.AddElement(paragraph_preset_test2);
                         else if (config.preset == 2) cell2_preset_content.AddElement(paragraph_preset_test3);
@@ -891,13 +888,13 @@ namespace DradaLia
                         PdfPCell cell3_mod_header = new PdfPCell();
                         cell3_mod_header.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell3_mod_header.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_mod_header.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_mod_header.BorderColor = iTextSharp.text.BaseColor.Black;
                         cell3_mod_header.AddElement(paragraph401);
 
                         PdfPCell cell3_mod_content = new PdfPCell();
                         cell3_mod_content.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell3_mod_content.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_mod_content.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_mod_content.BorderColor = iTextSharp.text.BaseColor.Black;
                         if (config.calibrated == 0) cell3_mod_content.AddElement(paragraph402);
                         else cell3_mod_content.AddElement(paragraph403);
 
@@ -1567,8 +1564,8 @@ namespace DradaLia
                         PdfPTable table_v7 = new PdfPTable(4);
                         table_v7.HorizontalAlignment = Element.ALIGN_CENTER;
 
-                        Paragraph paragraph402 = new Paragraph("MIC 1 Name", text6);
-                        Paragraph paragraph403 = new Paragraph("MIC 1 Model", text6);
+                        paragraph402 = new Paragraph("MIC 1 Name", text6);
+                        paragraph403 = new Paragraph("MIC 1 Model", text6);
                         Paragraph paragraph404 = new Paragraph("MIC 1 Serial", text6);
                         Paragraph paragraph405 = new Paragraph("Offset", text6);
                         table_v7.AddCell(paragraph402);
@@ -1695,13 +1692,13 @@ namespace DradaLia
                         PdfPCell cell3_ver_header = new PdfPCell();
                         cell3_ver_header.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell3_ver_header.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_ver_header.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_ver_header.BorderColor = iTextSharp.text.BaseColor.Black;
                         cell3_ver_header.AddElement(paragraph349b);
 
                         PdfPCell cell3_ver_content = new PdfPCell();
                         cell3_ver_content.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell3_ver_content.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_ver_content.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_ver_content.BorderColor = iTextSharp.text.BaseColor.Black;
                         if (config.verif_enable == 0) cell3_ver_content.AddElement(paragraph349c);
                         else cell3_ver_content.AddElement(paragraph349d);
 
@@ -1755,7 +1752,7 @@ namespace DradaLia
                             PdfPCell cell_exp = new PdfPCell();
                             cell_exp.HorizontalAlignment = Element.ALIGN_LEFT;
                             cell_exp.VerticalAlignment = Element.ALIGN_LEFT;
-                            cell_exp.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                            cell_exp.BorderColor = iTextSharp.text.BaseColor.Black;
                             cell_exp.AddElement(paragraph349ba);
 
                             PdfPTable table_vblh = new PdfPTable(1);
@@ -1818,13 +1815,13 @@ namespace DradaLia
                         PdfPCell cell3_sch_header = new PdfPCell();
                         cell3_sch_header.HorizontalAlignment = Element.ALIGN_CENTER;
                         cell3_sch_header.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_sch_header.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_sch_header.BorderColor = iTextSharp.text.BaseColor.Black;
                         cell3_sch_header.AddElement(paragraph482b);
 
                         PdfPCell cell3_sch_content = new PdfPCell();
                         cell3_sch_content.HorizontalAlignment = Element.ALIGN_LEFT;
                         cell3_sch_content.VerticalAlignment = Element.ALIGN_LEFT;
-                        cell3_sch_content.BorderColor = iTextSharp.text.BaseColor.BLACK;
+                        cell3_sch_content.BorderColor = iTextSharp.text.BaseColor.Black;
                         if (enable == 0) cell3_sch_content.AddElement(paragraph482c);
                         else cell3_sch_content.AddElement(paragraph482d);
 
@@ -1839,7 +1836,7 @@ namespace DradaLia
                         table_v57.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week0 = new PdfPCell(new Paragraph("WEEKDAYS", text6));
                         cell_week0.VerticalAlignment = Element.ALIGN_CENTER; cell_week0.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week0.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week0.BorderWidth = 1f;
+                        cell_week0.BorderColor = iTextSharp.text.BaseColor.Black; cell_week0.BorderWidth = 1f;
                         table_v57.AddCell(cell_week0);
                         document.Add(table_v57);
                         document.Add(new Paragraph("\n"));
@@ -1848,7 +1845,7 @@ namespace DradaLia
                         table_c.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week = new PdfPCell(new Paragraph("MONDAY", text6));
                         cell_week.VerticalAlignment = Element.ALIGN_CENTER; cell_week.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week.BorderWidth = 1f;
+                        cell_week.BorderColor = iTextSharp.text.BaseColor.Black; cell_week.BorderWidth = 1f;
                         table_c.AddCell(cell_week);
                         document.Add(table_c);
 
@@ -1891,7 +1888,7 @@ namespace DradaLia
                         table_q.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week1 = new PdfPCell(new Paragraph("TUESDAY", text6));
                         cell_week1.VerticalAlignment = Element.ALIGN_CENTER; cell_week1.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week1.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week1.BorderWidth = 1f;
+                        cell_week1.BorderColor = iTextSharp.text.BaseColor.Black; cell_week1.BorderWidth = 1f;
                         table_q.AddCell(cell_week1);
                         document.Add(table_q);
 
@@ -1929,7 +1926,7 @@ namespace DradaLia
                         table_e.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week2 = new PdfPCell(new Paragraph("WEDNESDAY", text6));
                         cell_week2.VerticalAlignment = Element.ALIGN_CENTER; cell_week2.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week2.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week2.BorderWidth = 1f;
+                        cell_week2.BorderColor = iTextSharp.text.BaseColor.Black; cell_week2.BorderWidth = 1f;
                         table_e.AddCell(cell_week2);
                         document.Add(table_e);
 
@@ -1967,7 +1964,7 @@ namespace DradaLia
                         table_r.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week3 = new PdfPCell(new Paragraph("THURSDAY", text6));
                         cell_week3.VerticalAlignment = Element.ALIGN_CENTER; cell_week3.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week3.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week3.BorderWidth = 1f;
+                        cell_week3.BorderColor = iTextSharp.text.BaseColor.Black; cell_week3.BorderWidth = 1f;
                         table_r.AddCell(cell_week3);
                         document.Add(table_r);
 
@@ -2004,7 +2001,7 @@ namespace DradaLia
                         table_t.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week4 = new PdfPCell(new Paragraph("FRIDAY", text6));
                         cell_week4.VerticalAlignment = Element.ALIGN_CENTER; cell_week4.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week4.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week4.BorderWidth = 1f;
+                        cell_week4.BorderColor = iTextSharp.text.BaseColor.Black; cell_week4.BorderWidth = 1f;
                         table_t.AddCell(cell_week4);
                         document.Add(table_t);
 
@@ -2040,7 +2037,7 @@ namespace DradaLia
                         table_y.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week5 = new PdfPCell(new Paragraph("SATURDAY", text6));
                         cell_week5.VerticalAlignment = Element.ALIGN_CENTER; cell_week5.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week5.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week5.BorderWidth = 1f;
+                        cell_week5.BorderColor = iTextSharp.text.BaseColor.Black; cell_week5.BorderWidth = 1f;
                         table_y.AddCell(cell_week5);
                         document.Add(table_y);
 
@@ -2079,7 +2076,7 @@ namespace DradaLia
                         table_u.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week6 = new PdfPCell(new Paragraph("SUNDAY", text6));
                         cell_week6.VerticalAlignment = Element.ALIGN_CENTER; cell_week6.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week6.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week6.BorderWidth = 1f;
+                        cell_week6.BorderColor = iTextSharp.text.BaseColor.Black; cell_week6.BorderWidth = 1f;
                         table_u.AddCell(cell_week6);
                         document.Add(table_u);
 
@@ -2122,7 +2119,7 @@ namespace DradaLia
                         table_u1.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week7 = new PdfPCell(new Paragraph("SPECIAL PERIODS", text6));
                         cell_week7.VerticalAlignment = Element.ALIGN_CENTER; cell_week7.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week7.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week7.BorderWidth = 1f;
+                        cell_week7.BorderColor = iTextSharp.text.BaseColor.Black; cell_week7.BorderWidth = 1f;
                         table_u1.AddCell(cell_week7);
                         document.Add(table_u1);
                         document.Add(new Paragraph("\n"));
@@ -2173,7 +2170,7 @@ namespace DradaLia
                         table_u2.HorizontalAlignment = Element.ALIGN_CENTER;
                         PdfPCell cell_week8 = new PdfPCell(new Paragraph("SPECIAL DAYS", text6));
                         cell_week8.VerticalAlignment = Element.ALIGN_CENTER; cell_week8.HorizontalAlignment = Element.ALIGN_CENTER;
-                        cell_week8.BorderColor = iTextSharp.text.BaseColor.BLACK; cell_week8.BorderWidth = 1f;
+                        cell_week8.BorderColor = iTextSharp.text.BaseColor.Black; cell_week8.BorderWidth = 1f;
                         table_u2.AddCell(cell_week8);
                         document.Add(table_u2);
                         document.Add(new Paragraph("\n"));

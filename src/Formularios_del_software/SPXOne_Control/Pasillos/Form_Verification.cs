@@ -5,6 +5,7 @@ using DradaLia.src.Custom_Components;
 using DradaLia.Properties;
 using System.Drawing;
 using System.Collections.Generic;
+using Config = DradaLia.src.Custom_Components.Config;
 
 namespace DradaLia
 {

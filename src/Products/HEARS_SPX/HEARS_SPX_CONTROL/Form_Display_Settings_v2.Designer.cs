@@ -1,4 +1,5 @@
 using DradaLia.src.Custom_Components;
+using System.Windows.Forms;
 
 namespace DradaLia
 {

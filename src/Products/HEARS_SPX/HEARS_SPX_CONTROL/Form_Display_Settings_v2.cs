@@ -2,6 +2,7 @@ using DradaLia.src.Custom_Components;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Config = DradaLia.src.Custom_Components.Config;
 
 
 namespace DradaLia
