@@ -7,30 +7,23 @@ using System.Windows.Forms;
 namespace Enhanced_Components
 {
     /// <summary>Valor numerico con botones de subir y bajar, dentro de sus limites o de una lista de valores.</summary>
-    public class myNumericUpDown : UserControl
+    public class myNumericUpDown : myCajaConBorde
     {
-        private readonly TextBox inner = new TextBox();
         private readonly Flecha up, down;
-        private Color borderColor = Color.White;
-        private int borderSize = 4;
-        private Padding borderPadding = new Padding(10, 0, 10, 0);
         private string lastValid = "0";
 
         public myNumericUpDown()
         {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             Maxim_Value = 100;
             Buttons_Default_Color = Color.Black;
             Buttons_Hover_Color = Color.Green;
             Buttons_Click_Color = Color.Lime;
-            inner.BorderStyle = BorderStyle.None;
             inner.Text = "0";
             inner.TextAlign = HorizontalAlignment.Center;
             inner.KeyPress += Inner_KeyPress;
             inner.Leave += (s, e) => Normalizar();
             up = new Flecha(this, true);
             down = new Flecha(this, false);
-            Controls.Add(inner);
             Controls.Add(up);
             Controls.Add(down);
         }
@@ -43,9 +36,6 @@ namespace Enhanced_Components
         public double[] Value_List { get; set; }
         public bool Show_Sign { get; set; }
         public bool ReadOnly { get { return inner.ReadOnly; } set { inner.ReadOnly = value; } }
-        public Color TextBoxBorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
-        public int Border_Size { get { return borderSize; } set { borderSize = value; PerformLayout(); Invalidate(); } }
-        public Padding Border_Padding { get { return borderPadding; } set { borderPadding = value; PerformLayout(); } }
         public Color Buttons_Default_Color { get; set; }
         public Color Buttons_Hover_Color { get; set; }
         public Color Buttons_Click_Color { get; set; }
@@ -102,32 +92,18 @@ namespace Enhanced_Components
             Texto = Leer(inner.Text, out v) ? Formato(Limitar(v)) : lastValid;
         }
 
+        protected override int AnchoReservado { get { return Math.Max(8, Height / 2); } }
+
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int bw = Math.Max(8, Height / 2);
-            int x = borderSize + borderPadding.Left;
-            up.SetBounds(Width - borderSize - bw, borderSize, bw, (Height - 2 * borderSize) / 2);
-            down.SetBounds(Width - borderSize - bw, borderSize + (Height - 2 * borderSize) / 2, bw, (Height - 2 * borderSize) / 2);
-            int w = Math.Max(1, Width - x - borderSize - bw - borderPadding.Right);
-            inner.SetBounds(x, Math.Max(borderSize, (Height - inner.Height) / 2), w, inner.Height);
+            if (down == null) return;
+            int bw = AnchoReservado, b = Border_Size, h = (Height - 2 * b) / 2;
+            up.SetBounds(Width - b - bw, b, bw, h);
+            down.SetBounds(Width - b - bw, b + h, bw, h);
         }
 
-        protected override void OnResize(EventArgs e) { base.OnResize(e); PerformLayout(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); inner.Font = Font; PerformLayout(); }
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); inner.BackColor = BackColor; }
-        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); inner.ForeColor = ForeColor; up.Invalidate(); down.Invalidate(); }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            if (borderSize <= 0) return;
-            using (Pen p = new Pen(borderColor, borderSize))
-            {
-                p.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
-                e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
-            }
-        }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); up.Invalidate(); down.Invalidate(); }
 
         private class Flecha : Control
         {

@@ -5,25 +5,15 @@ using System.Windows.Forms;
 namespace Enhanced_Components
 {
     /// <summary>Caja de texto con borde propio y filtro de entrada.</summary>
-    public class myTextBox : UserControl
+    public class myTextBox : myCajaConBorde
     {
         public enum txtFilter { None, NONE, NO_FILTER, Numeric, NUMERO, UNSIGNED_INTEGER_FILTER, IP, Date, Fecha, Time, Hours, Just_Hour, only_time, Password }
 
-        private readonly TextBox inner = new TextBox();
-        private Color borderColor = Color.White;
-        private int borderSize = 4;
-        private Padding borderPadding = new Padding(10, 0, 10, 0);
-
         public myTextBox()
         {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-            inner.BorderStyle = BorderStyle.None;
-            inner.BackColor = BackColor;
-            inner.ForeColor = ForeColor;
             inner.KeyPress += Inner_KeyPress;
             inner.KeyDown += Inner_KeyDown;
             inner.Leave += Inner_Leave;
-            Controls.Add(inner);
         }
 
         /// <summary>Contenido de la caja.</summary>
@@ -32,9 +22,6 @@ namespace Enhanced_Components
         public char PasswordChar { get { return inner.PasswordChar; } set { inner.PasswordChar = value; } }
         public int MaxLength { get { return inner.MaxLength; } set { inner.MaxLength = value; } }
         public HorizontalAlignment TextAlign { get { return inner.TextAlign; } set { inner.TextAlign = value; } }
-        public Color TextBoxBorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
-        public int Border_Size { get { return borderSize; } set { borderSize = value; PerformLayout(); Invalidate(); } }
-        public Padding Border_Padding { get { return borderPadding; } set { borderPadding = value; PerformLayout(); } }
 
         private static bool IsDate(txtFilter f) { return f == txtFilter.Date || f == txtFilter.Fecha; }
         private static bool IsTime(txtFilter f) { return f == txtFilter.Time || f == txtFilter.Hours || f == txtFilter.Just_Hour || f == txtFilter.only_time; }
@@ -107,30 +94,6 @@ namespace Enhanced_Components
             string t = inner.Text;
             if (t == Mask || !t.Contains("-")) return;
             inner.Text = Mask;
-        }
-
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            base.OnLayout(e);
-            int x = borderSize + borderPadding.Left;
-            int w = Math.Max(1, Width - x - borderSize - borderPadding.Right);
-            inner.SetBounds(x, Math.Max(borderSize, (Height - inner.Height) / 2), w, inner.Height);
-        }
-
-        protected override void OnResize(EventArgs e) { base.OnResize(e); PerformLayout(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); inner.Font = Font; PerformLayout(); }
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); inner.BackColor = BackColor; }
-        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); inner.ForeColor = ForeColor; }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            if (borderSize <= 0) return;
-            using (Pen p = new Pen(borderColor, borderSize))
-            {
-                p.Alignment = System.Drawing.Drawing2D.PenAlignment.Inset;
-                e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
-            }
         }
     }
 }

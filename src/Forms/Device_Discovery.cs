@@ -75,10 +75,9 @@ namespace DradaLia
         {
             // Scan_IP marca end_search antes de probar: se espera la respuesta o el tiempo de recepcion
             bool done = by_ip ? devices.Count > 0 || (DateTime.Now - scan_start).TotalSeconds > 10.5 : end_search;
-            progressBar1.Value = by_ip ? (done ? 100 : 50) : host * 100 / 254;
+            progressBar1.Value = done ? 100 : by_ip ? 50 : host * 100 / 254;
             if (!done) return;
             timer_scan.Enabled = false;
-            progressBar1.Value = 100;
             Enable_Components(true);
             lb_status.Text = devices.Count == 0 ? "No device found" : devices.Count + " device(s) found";
         }
