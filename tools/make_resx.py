@@ -10,7 +10,10 @@ Layout lines (one control each, '#' starts a comment):
   @table tableLayoutPanel1 rows=Percent,12,Percent,88 cols=Percent,100
 Keys: font=<pt>[,Regular], align=<ContentAlignment>, visible=False, dock=<DockStyle>,
       autosize=True, sizemode=<PictureBoxSizeMode>, anchor=<AnchorStyles>, image_align=<ContentAlignment>
-Usage: tools/make_resx.py <layout.txt> <out.resx> <designer.cs>
+Controls the layout file does not place are placed by auto(): the usual page skeleton by name
+(panel2 header, panel1/tableLayoutPanel1/panel3 filling, label3 title, panel4 with the OK button at the
+bottom), everything else in rows inside its container, a label starting each row; captions from names.
+Usage: tools/make_resx.py <layout.txt> <out.resx> <designer.cs>   or   tools/make_resx.py --all
 """
 import base64, re, struct, sys
 from xml.sax.saxutils import escape
@@ -46,17 +49,97 @@ KEYS = {'font': 'Font', 'align': 'TextAlign', 'visible': 'Visible', 'dock': 'Doc
         'sizemode': 'SizeMode', 'anchor': 'Anchor', 'image_align': 'ImageAlign', 'start': 'StartPosition'}
 
 HEADER = '''panel2 dock=Top
-panel2 0 0 1920 100
+panel2 0 0 1280 100
 pictureBox1 20 10 240 80 sizemode=Zoom
-label1 300 12 800 36 font=14 align=MiddleLeft
-label2 300 52 800 36 font=14 align=MiddleLeft
-btn_home 1260 15 70 70 sizemode=Zoom
-btn_presets 1360 15 70 70 sizemode=Zoom
-btn_settings 1460 15 70 70 sizemode=Zoom
-btn_discovery 1560 15 70 70 sizemode=Zoom
-btn_help 1660 15 70 70 sizemode=Zoom
-btn_wizard 1760 15 70 70 sizemode=Zoom
-myShapesControl1 0 94 1920 6'''
+label1 290 12 420 36 font=14 align=MiddleLeft
+label2 290 52 420 36 font=14 align=MiddleLeft
+btn_home 740 15 70 70 sizemode=Zoom
+btn_presets 830 15 70 70 sizemode=Zoom
+btn_settings 920 15 70 70 sizemode=Zoom
+btn_discovery 1010 15 70 70 sizemode=Zoom
+btn_help 1100 15 70 70 sizemode=Zoom
+btn_wizard 1190 15 70 70 sizemode=Zoom
+myShapesControl1 0 94 1280 6'''
+
+# Size of a control placed by auto(), by the end of its type name
+SIZES = [('Label', (300, 44)), ('NumericUpDown', (170, 44)), ('TextBox', (240, 44)), ('RadioButton', (210, 44)),
+         ('CheckBox', (210, 44)), ('Button', (220, 56)), ('PictureBox', (90, 90)), ('ComboBox', (240, 44)),
+         ('DateTimePicker', (260, 44)), ('MonthCalendar', (300, 240)), ('ProgressBarEx', (0, 30)), ('ProgressBar', (0, 30)),
+         ('DataGridView', (0, 300)), ('Chart', (0, 330)), ('ListView', (0, 300)), ('ListBox', (0, 240)), ('Analizer', (0, 420)),
+         ('Equalizer', (0, 420)), ('ShapesControl', (0, 6))]
+PREFIX = re.compile(r'^(lb_|lbl_|label_|rb_|cb_|chk_|btn_|Btn_|bt_|Bt_|tb_)')
+
+
+def caption(name):
+    if re.fullmatch(r'(label|myButton|button|myRadioButton|myCheckBox|radioButton|checkBox|lb|rb|cb)\d*', name):
+        return ''
+    return PREFIX.sub('', name).replace('_', ' ').upper()
+
+
+def auto(src, given, used):
+    """Geometry and captions for the controls the layout file leaves out."""
+    types = dict((n, t) for t, n in re.findall(r'(?:private|public|protected|internal)\s+([\w.]+)\s+(\w+)\s*;', src))
+    order = re.findall(r'this\.(\w+)\s*=\s*new\s', src)
+    kids = {}
+    for parent, child in re.findall(r'this\.(?:(\w+)\.)?Controls\.Add\(this\.(\w+)', src):
+        kids.setdefault(parent or '$this', []).append(child)
+    for k in kids:
+        kids[k].sort(key=lambda c: order.index(c) if c in order else 0)
+    out = []
+    put = lambda n, prop, v: (n + '.' + prop) not in given and out.append((n + '.' + prop, v))
+    def size_of(n, width):
+        if n in kids and not types.get(n, '').endswith('TableLayoutPanel'):
+            return width, place(n, width)
+        for end, sz in SIZES:
+            if types.get(n, '').endswith(end):
+                return (sz[0] or width), sz[1]
+        return 240, 44
+    def place(parent, width):
+        x, y, row_h = 20, 16, 0
+        for n in kids.get(parent, []):
+            if n in ('panel2', 'panel1', 'tableLayoutPanel1', 'panel3', 'label3') or n not in used or (n + '.Location') in given or (n + '.Dock') in given:
+                continue
+            if n in ('panel4',):
+                put(n, 'Dock', 'Bottom'); put(n, 'Size', '%d, 110' % width); place(n, width)
+                continue
+            t = types.get(n, '')
+            box = n in kids and not t.endswith('TableLayoutPanel')
+            w, h = size_of(n, width - 40 if box else width)
+            if box or t.endswith('Label') or x + w > width - 20:
+                if x > 20:
+                    x, y, row_h = 20, y + row_h + 12, 0
+            if n.lower() == 'btn_ok':
+                x = (width - w) // 2
+            put(n, 'Location', '%d, %d' % (x, y))
+            put(n, 'Size', '%d, %d' % (w, h))
+            if not any(t.endswith(e) for e in ('Panel', 'PictureBox', 'TextBox', 'NumericUpDown', 'DataGridView', 'Chart', 'ListView', 'ComboBox')):
+                put(n, 'Text', caption(n))
+            x, row_h = x + w + 16, max(row_h, h)
+            if box:
+                x, y, row_h = 20, y + h + 12, 0
+        return y + row_h + 16
+    put('$this', 'ClientSize', '1280, 880')
+    put('$this', 'Font', 'Arial, 12pt, style=Bold')
+    put('$this', 'StartPosition', 'CenterScreen')
+    for n, d in (('panel1', 'Fill'), ('tableLayoutPanel1', 'Fill'), ('panel3', 'Fill'), ('label3', 'Fill')):
+        if n in used:
+            put(n, 'Dock', d)
+    if 'label3' in used:
+        put('label3', 'Font', 'Arial, 20pt, style=Bold'); put('label3', 'TextAlign', 'MiddleCenter')
+    if 'tableLayoutPanel1' in used and 'tableLayoutPanel1.LayoutSettings' not in given:
+        rows = 1 + max([int(r) for c, k, r in re.findall(r'this\.tableLayoutPanel1\.Controls\.Add\(this\.(\w+),\s*(\d+),\s*(\d+)\)', src)] or [0])
+        styles = 'Percent,12' + ',Percent,%d' % (88 // (rows - 1)) * (rows - 1) if rows > 1 else 'Percent,100'
+        out.append(('tableLayoutPanel1.@rows', styles))
+    top = '$this'
+    for n in ('panel1', 'tableLayoutPanel1', 'panel3'):
+        if n in used:
+            top = n
+    if 'panel2' in used:
+        place('panel2', 1280)
+    place('$this', 1280)
+    if top != '$this':
+        place(top, 1240)
+    return out
 
 
 def lps(s):
@@ -132,6 +215,13 @@ def main(layout, out, designer):
         if text is not None:
             entries.append((name + '.Text', text))
     body = []
+    given = set(k for k, v in entries)
+    for k, v in auto(src, given, used):
+        if k == 'tableLayoutPanel1.@rows':
+            ctl = ''.join('<Control Name="%s" Row="%s" RowSpan="1" Column="%s" ColumnSpan="1" />' % (c, r, kk) for c, kk, r in cells.get('tableLayoutPanel1', []))
+            entries.append(('tableLayoutPanel1.LayoutSettings', '<?xml version="1.0" encoding="utf-16"?><TableLayoutSettings><Controls>%s</Controls><Columns Styles="Percent,100" /><Rows Styles="%s" /></TableLayoutSettings>' % (ctl, v)))
+        else:
+            entries.append((k, v))
     for k, v in entries:
         prop = k.split('.', 1)[1]
         if k.split('.')[0] not in used:
@@ -145,5 +235,15 @@ def main(layout, out, designer):
     open(out, 'w', encoding='utf-8').write(HEAD + ''.join(body) + '</root>\n')
 
 
+def every_form():
+    """--all: every form of src/ that reads a ComponentResourceManager gets <Class>.resx beside its InitializeComponent."""
+    import glob, os
+    for cs in sorted(glob.glob('src/**/*.cs', recursive=True)):
+        m = re.search(r'ComponentResourceManager\(typeof\((?:DradaLia\.)?(\w+)\)\)', open(cs, encoding='utf-8-sig', errors='replace').read())
+        if m:
+            layout = 'tools/layouts/%s.txt' % m.group(1)
+            main(layout if os.path.exists(layout) else os.devnull, os.path.join(os.path.dirname(cs), m.group(1) + '.resx'), cs)
+
+
 if __name__ == '__main__':
-    main(*sys.argv[1:4])
+    every_form() if sys.argv[1:] == ['--all'] else main(*sys.argv[1:4])

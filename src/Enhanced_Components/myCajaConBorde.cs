@@ -40,6 +40,7 @@ namespace Enhanced_Components
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); inner.Font = Font; PerformLayout(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); inner.BackColor = BackColor; }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); inner.ForeColor = ForeColor; }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); inner.Focus(); }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -78,6 +78,9 @@ namespace DradaLia
             set { textcolor = value; this.Invalidate(); }
         }
 
+        /// <summary>dB de cada una de las 31 bandas (20 Hz - 20 kHz); NaN = sin barra.</summary>
+        public double[] Barras { get { return mySpectro.Barras; } set { mySpectro.Barras = value; } }
+
         public myEqualizer()
         {
             InitializeComponent();

@@ -57,8 +57,17 @@ namespace DradaLia
             myButton1.Back_Color = Button1Color;
             // Boton 2 Color
             myButton2.Back_Color = Button2Color;
+            myButton1.Click += (o, e) => { if (Flatten_Click != null) Flatten_Click(this, e); };
+            myButton2.Click += (o, e) => { if (OK_Click != null) OK_Click(this, e); };
         }
         #endregion
+
+        /// <summary>Pulsado "FLATTEN EQ".</summary>
+        public event System.EventHandler Flatten_Click;
+        /// <summary>Pulsado "OK".</summary>
+        public event System.EventHandler OK_Click;
+        /// <summary>dB de cada una de las 31 bandas (20 Hz - 20 kHz); NaN = sin barra.</summary>
+        public double[] Barras { get { return mySpectro.Barras; } set { mySpectro.Barras = value; } }
 
         #region Methodos Generales
         protected override void OnPaint(PaintEventArgs e)

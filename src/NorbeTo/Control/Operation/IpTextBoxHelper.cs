@@ -139,8 +139,9 @@ namespace DradaLia
 
             if (e.KeyChar == '.' || e.KeyChar == ' ')
             {
-                e.Handled = true;
-                if (!HasIp(tb.Text)) return;
+                // Sem IP ainda o ponto e escrito: so assim se digita o primeiro
+                e.Handled = e.KeyChar == ' ' || HasIp(tb.Text);
+                if (!e.Handled) return;
                 int next = OctetIndex(tb.Text, tb.SelectionStart);
                 if (next < 3) next++;
                 tb.Text = FormatIp(ParseOctets(tb.Text));

@@ -1,0 +1,67 @@
+namespace DradaLia
+{
+    partial class Form_Limitation_Status
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lb_info;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart2;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.lb_info = new System.Windows.Forms.Label();
+            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart2 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.SuspendLayout();
+            // 
+            // lb_info
+            // 
+            this.lb_info.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lb_info.Location = new System.Drawing.Point(40, 165);
+            this.lb_info.Name = "lb_info";
+            this.lb_info.Size = new System.Drawing.Size(1120, 40);
+            this.lb_info.Text = "";
+            // 
+            // chart1
+            // 
+            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
+            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
+            this.chart1.BackColor = System.Drawing.Color.Black;
+            this.chart1.Location = new System.Drawing.Point(40, 210);
+            this.chart1.Name = "chart1";
+            this.chart1.Size = new System.Drawing.Size(1120, 245);
+            // 
+            // chart2
+            // 
+            this.chart2.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
+            this.chart2.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
+            this.chart2.BackColor = System.Drawing.Color.Black;
+            this.chart2.Location = new System.Drawing.Point(40, 460);
+            this.chart2.Name = "chart2";
+            this.chart2.Size = new System.Drawing.Size(1120, 245);
+            // 
+            // Form_Limitation_Status
+            // 
+            this.Controls.Add(this.lb_info);
+            this.Controls.Add(this.chart1);
+            this.Controls.Add(this.chart2);
+            this.Name = "Form_Limitation_Status";
+            this.label3.Text = "LIMITATION";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
