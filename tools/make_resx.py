@@ -122,9 +122,9 @@ def auto(src, given, used):
     put('$this', 'Font', 'Arial, 12pt, style=Bold')
     put('$this', 'StartPosition', 'CenterScreen')
     for n, d in (('panel1', 'Fill'), ('tableLayoutPanel1', 'Fill'), ('panel3', 'Fill'), ('label3', 'Fill')):
-        if n in used:
+        if n in used and (n + '.Location') not in given:
             put(n, 'Dock', d)
-    if 'label3' in used:
+    if 'label3' in used and 'label3.Location' not in given:
         put('label3', 'Font', 'Arial, 20pt, style=Bold'); put('label3', 'TextAlign', 'MiddleCenter')
     if 'tableLayoutPanel1' in used and 'tableLayoutPanel1.LayoutSettings' not in given:
         rows = 1 + max([int(r) for c, k, r in re.findall(r'this\.tableLayoutPanel1\.Controls\.Add\(this\.(\w+),\s*(\d+),\s*(\d+)\)', src)] or [0])
