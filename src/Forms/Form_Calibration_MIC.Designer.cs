@@ -3,12 +3,12 @@ namespace DradaLia
     partial class Form_Calibration_MIC
     {
         private System.ComponentModel.IContainer components = null;
-        private DradaLia.myEqualizer myEqualizer1;
         private System.Windows.Forms.Label lb_band;
         private Enhanced_Components.myNumericUpDown num_band;
         private System.Windows.Forms.Label lb_hz;
         private System.Windows.Forms.Label lb_level;
         private Enhanced_Components.myNumericUpDown num_level;
+        private DradaLia.myEqualizer myEqualizer1;
 
         protected override void Dispose(bool disposing)
         {
@@ -24,24 +24,18 @@ namespace DradaLia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.myEqualizer1 = new DradaLia.myEqualizer();
             this.lb_band = new System.Windows.Forms.Label();
             this.num_band = new Enhanced_Components.myNumericUpDown();
             this.lb_hz = new System.Windows.Forms.Label();
             this.lb_level = new System.Windows.Forms.Label();
             this.num_level = new Enhanced_Components.myNumericUpDown();
+            this.myEqualizer1 = new DradaLia.myEqualizer();
             this.SuspendLayout();
-            // 
-            // myEqualizer1
-            // 
-            this.myEqualizer1.Location = new System.Drawing.Point(40, 170);
-            this.myEqualizer1.Name = "myEqualizer1";
-            this.myEqualizer1.Size = new System.Drawing.Size(1120, 420);
             // 
             // lb_band
             // 
             this.lb_band.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_band.Location = new System.Drawing.Point(200, 620);
+            this.lb_band.Location = new System.Drawing.Point(200, 585);
             this.lb_band.Name = "lb_band";
             this.lb_band.Size = new System.Drawing.Size(120, 50);
             this.lb_band.Text = "BAND";
@@ -52,14 +46,14 @@ namespace DradaLia
             this.num_band.ForeColor = System.Drawing.Color.White;
             this.num_band.TextBoxBorderColor = System.Drawing.Color.Gray;
             this.num_band.Border_Size = 1;
-            this.num_band.Location = new System.Drawing.Point(320, 620);
+            this.num_band.Location = new System.Drawing.Point(320, 585);
             this.num_band.Name = "num_band";
             this.num_band.Size = new System.Drawing.Size(120, 50);
             // 
             // lb_hz
             // 
             this.lb_hz.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_hz.Location = new System.Drawing.Point(450, 620);
+            this.lb_hz.Location = new System.Drawing.Point(450, 585);
             this.lb_hz.Name = "lb_hz";
             this.lb_hz.Size = new System.Drawing.Size(200, 50);
             this.lb_hz.Text = "";
@@ -67,7 +61,7 @@ namespace DradaLia
             // lb_level
             // 
             this.lb_level.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_level.Location = new System.Drawing.Point(700, 620);
+            this.lb_level.Location = new System.Drawing.Point(700, 585);
             this.lb_level.Name = "lb_level";
             this.lb_level.Size = new System.Drawing.Size(150, 50);
             this.lb_level.Text = "LEVEL (dB)";
@@ -81,18 +75,26 @@ namespace DradaLia
             this.num_level.Minim_Value = -12;
             this.num_level.Maxim_Value = 12;
             this.num_level.Show_Sign = true;
-            this.num_level.Location = new System.Drawing.Point(860, 620);
+            this.num_level.Location = new System.Drawing.Point(860, 585);
             this.num_level.Name = "num_level";
             this.num_level.Size = new System.Drawing.Size(140, 50);
             // 
+            // myEqualizer1
+            // 
+            this.myEqualizer1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
+            this.myEqualizer1.Color_Barras = System.Drawing.Color.FromArgb(74,113,178);
+            this.myEqualizer1.Location = new System.Drawing.Point(40, 165);
+            this.myEqualizer1.Name = "myEqualizer1";
+            this.myEqualizer1.Size = new System.Drawing.Size(1120, 390);
+            // 
             // Form_Calibration_MIC
             // 
-            this.Controls.Add(this.myEqualizer1);
             this.Controls.Add(this.lb_band);
             this.Controls.Add(this.num_band);
             this.Controls.Add(this.lb_hz);
             this.Controls.Add(this.lb_level);
             this.Controls.Add(this.num_level);
+            this.Controls.Add(this.myEqualizer1);
             this.Name = "Form_Calibration_MIC";
             this.label3.Text = "MIC ADJUST";
             this.ResumeLayout(false);

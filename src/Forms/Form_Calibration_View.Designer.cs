@@ -33,8 +33,8 @@ namespace DradaLia
             this.rb_mic1.Color_Control = System.Drawing.Color.White;
             this.rb_mic1.Color_Fondo = System.Drawing.Color.Black;
             this.rb_mic1.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_mic1.Tamaño = 24;
-            this.rb_mic1.TextLocation_X = 32;
+            this.rb_mic1.Tamaño = 8;
+            this.rb_mic1.TextLocation_X = 48;
             this.rb_mic1.TextLocation_Y = 4;
             this.rb_mic1.Checked = true;
             this.rb_mic1.Click += new System.EventHandler(this.rb_mic_Click);
@@ -48,8 +48,8 @@ namespace DradaLia
             this.rb_mic2.Color_Control = System.Drawing.Color.White;
             this.rb_mic2.Color_Fondo = System.Drawing.Color.Black;
             this.rb_mic2.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_mic2.Tamaño = 24;
-            this.rb_mic2.TextLocation_X = 32;
+            this.rb_mic2.Tamaño = 8;
+            this.rb_mic2.TextLocation_X = 48;
             this.rb_mic2.TextLocation_Y = 4;
             this.rb_mic2.Click += new System.EventHandler(this.rb_mic_Click);
             this.rb_mic2.Location = new System.Drawing.Point(260, 170);

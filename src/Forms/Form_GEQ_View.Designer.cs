@@ -34,6 +34,8 @@ namespace DradaLia
             // 
             // myEqualizer1
             // 
+            this.myEqualizer1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
+            this.myEqualizer1.Color_Barras = System.Drawing.Color.FromArgb(74,113,178);
             this.myEqualizer1.Location = new System.Drawing.Point(40, 210);
             this.myEqualizer1.Name = "myEqualizer1";
             this.myEqualizer1.Size = new System.Drawing.Size(1120, 490);

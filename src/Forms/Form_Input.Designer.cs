@@ -91,8 +91,8 @@ namespace DradaLia
             this.rb_14dB.Color_Control = System.Drawing.Color.White;
             this.rb_14dB.Color_Fondo = System.Drawing.Color.Black;
             this.rb_14dB.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_14dB.Tamaño = 24;
-            this.rb_14dB.TextLocation_X = 32;
+            this.rb_14dB.Tamaño = 8;
+            this.rb_14dB.TextLocation_X = 48;
             this.rb_14dB.TextLocation_Y = 4;
             this.rb_14dB.Location = new System.Drawing.Point(0, 0);
             this.rb_14dB.Name = "rb_14dB";
@@ -104,8 +104,8 @@ namespace DradaLia
             this.rb_22dB.Color_Control = System.Drawing.Color.White;
             this.rb_22dB.Color_Fondo = System.Drawing.Color.Black;
             this.rb_22dB.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_22dB.Tamaño = 24;
-            this.rb_22dB.TextLocation_X = 32;
+            this.rb_22dB.Tamaño = 8;
+            this.rb_22dB.TextLocation_X = 48;
             this.rb_22dB.TextLocation_Y = 4;
             this.rb_22dB.Location = new System.Drawing.Point(0, 60);
             this.rb_22dB.Name = "rb_22dB";
@@ -117,8 +117,8 @@ namespace DradaLia
             this.rb_28dB.Color_Control = System.Drawing.Color.White;
             this.rb_28dB.Color_Fondo = System.Drawing.Color.Black;
             this.rb_28dB.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_28dB.Tamaño = 24;
-            this.rb_28dB.TextLocation_X = 32;
+            this.rb_28dB.Tamaño = 8;
+            this.rb_28dB.TextLocation_X = 48;
             this.rb_28dB.TextLocation_Y = 4;
             this.rb_28dB.Location = new System.Drawing.Point(0, 120);
             this.rb_28dB.Name = "rb_28dB";

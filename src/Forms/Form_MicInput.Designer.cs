@@ -29,8 +29,8 @@ namespace DradaLia
             this.cb_mic1.Color_Control = System.Drawing.Color.White;
             this.cb_mic1.Color_Fondo = System.Drawing.Color.Black;
             this.cb_mic1.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.cb_mic1.Tamaño = 24;
-            this.cb_mic1.TextLocation_X = 32;
+            this.cb_mic1.Tamaño = 8;
+            this.cb_mic1.TextLocation_X = 48;
             this.cb_mic1.TextLocation_Y = 4;
             this.cb_mic1.Checked = true;
             this.cb_mic1.Enabled = false;
@@ -44,8 +44,8 @@ namespace DradaLia
             this.cb_mic2.Color_Control = System.Drawing.Color.White;
             this.cb_mic2.Color_Fondo = System.Drawing.Color.Black;
             this.cb_mic2.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.cb_mic2.Tamaño = 24;
-            this.cb_mic2.TextLocation_X = 32;
+            this.cb_mic2.Tamaño = 8;
+            this.cb_mic2.TextLocation_X = 48;
             this.cb_mic2.TextLocation_Y = 4;
             this.cb_mic2.Location = new System.Drawing.Point(450, 360);
             this.cb_mic2.Name = "cb_mic2";

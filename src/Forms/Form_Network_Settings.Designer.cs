@@ -78,8 +78,8 @@ namespace DradaLia
             this.rb_dhcp.Color_Control = System.Drawing.Color.White;
             this.rb_dhcp.Color_Fondo = System.Drawing.Color.Black;
             this.rb_dhcp.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_dhcp.Tamaño = 24;
-            this.rb_dhcp.TextLocation_X = 32;
+            this.rb_dhcp.Tamaño = 8;
+            this.rb_dhcp.TextLocation_X = 48;
             this.rb_dhcp.TextLocation_Y = 4;
             this.rb_dhcp.Location = new System.Drawing.Point(0, 0);
             this.rb_dhcp.Name = "rb_dhcp";
@@ -91,8 +91,8 @@ namespace DradaLia
             this.rb_static.Color_Control = System.Drawing.Color.White;
             this.rb_static.Color_Fondo = System.Drawing.Color.Black;
             this.rb_static.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_static.Tamaño = 24;
-            this.rb_static.TextLocation_X = 32;
+            this.rb_static.Tamaño = 8;
+            this.rb_static.TextLocation_X = 48;
             this.rb_static.TextLocation_Y = 4;
             this.rb_static.Location = new System.Drawing.Point(220, 0);
             this.rb_static.Name = "rb_static";

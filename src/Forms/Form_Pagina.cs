@@ -83,9 +83,15 @@ namespace DradaLia
             IEnumerable<Control> controls = ResponsiveObj.GetAll(this);
             foreach (Control ctrl in controls)
             {
-                if (!(ctrl is PictureBox) && !(ctrl.Parent is UserControl))
+                // Lo de dentro de un control compuesto lo coloca el propio control
+                bool dentro = false;
+                for (Control p = ctrl.Parent; p != null; p = p.Parent)
+                    dentro |= p is UserControl;
+                if (dentro)
+                    continue;
+                if (!(ctrl is PictureBox))
                     ctrl.Font = new Font("Arial", ResponsiveObj.GetPreciseMetrics(ctrl.Font.Size / scale), ctrl.Font.Style);
-                if (ctrl.Dock == DockStyle.None && !(ctrl.Parent is UserControl))
+                if (ctrl.Dock == DockStyle.None)
                     ctrl.Bounds = new Rectangle(ResponsiveObj.GetMetrics(ctrl.Left, "Left"), ResponsiveObj.GetMetrics(ctrl.Top, "Top"),
                         ResponsiveObj.GetMetrics(ctrl.Width, "Width"), ResponsiveObj.GetMetrics(ctrl.Height, "Height"));
             }

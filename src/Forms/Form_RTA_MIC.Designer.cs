@@ -30,6 +30,7 @@ namespace DradaLia
             // 
             // myAnalizer1
             // 
+            this.myAnalizer1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
             this.myAnalizer1.Location = new System.Drawing.Point(40, 170);
             this.myAnalizer1.Name = "myAnalizer1";
             this.myAnalizer1.Size = new System.Drawing.Size(1120, 460);

@@ -33,8 +33,8 @@ namespace DradaLia
             this.cb_config.Color_Control = System.Drawing.Color.White;
             this.cb_config.Color_Fondo = System.Drawing.Color.Black;
             this.cb_config.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.cb_config.Tamaño = 24;
-            this.cb_config.TextLocation_X = 32;
+            this.cb_config.Tamaño = 8;
+            this.cb_config.TextLocation_X = 48;
             this.cb_config.TextLocation_Y = 4;
             this.cb_config.Location = new System.Drawing.Point(350, 250);
             this.cb_config.Name = "cb_config";
@@ -46,8 +46,8 @@ namespace DradaLia
             this.cb_logger.Color_Control = System.Drawing.Color.White;
             this.cb_logger.Color_Fondo = System.Drawing.Color.Black;
             this.cb_logger.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.cb_logger.Tamaño = 24;
-            this.cb_logger.TextLocation_X = 32;
+            this.cb_logger.Tamaño = 8;
+            this.cb_logger.TextLocation_X = 48;
             this.cb_logger.TextLocation_Y = 4;
             this.cb_logger.Location = new System.Drawing.Point(350, 330);
             this.cb_logger.Name = "cb_logger";

@@ -81,8 +81,8 @@ namespace DradaLia
             this.rb_A.Color_Control = System.Drawing.Color.White;
             this.rb_A.Color_Fondo = System.Drawing.Color.Black;
             this.rb_A.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_A.Tamaño = 24;
-            this.rb_A.TextLocation_X = 32;
+            this.rb_A.Tamaño = 8;
+            this.rb_A.TextLocation_X = 48;
             this.rb_A.TextLocation_Y = 4;
             this.rb_A.Location = new System.Drawing.Point(0, 0);
             this.rb_A.Name = "rb_A";
@@ -94,8 +94,8 @@ namespace DradaLia
             this.rb_C.Color_Control = System.Drawing.Color.White;
             this.rb_C.Color_Fondo = System.Drawing.Color.Black;
             this.rb_C.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_C.Tamaño = 24;
-            this.rb_C.TextLocation_X = 32;
+            this.rb_C.Tamaño = 8;
+            this.rb_C.TextLocation_X = 48;
             this.rb_C.TextLocation_Y = 4;
             this.rb_C.Location = new System.Drawing.Point(180, 0);
             this.rb_C.Name = "rb_C";
@@ -121,8 +121,8 @@ namespace DradaLia
             this.rb_session.Color_Control = System.Drawing.Color.White;
             this.rb_session.Color_Fondo = System.Drawing.Color.Black;
             this.rb_session.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_session.Tamaño = 24;
-            this.rb_session.TextLocation_X = 32;
+            this.rb_session.Tamaño = 8;
+            this.rb_session.TextLocation_X = 48;
             this.rb_session.TextLocation_Y = 4;
             this.rb_session.Location = new System.Drawing.Point(0, 0);
             this.rb_session.Name = "rb_session";
@@ -134,8 +134,8 @@ namespace DradaLia
             this.rb_each.Color_Control = System.Drawing.Color.White;
             this.rb_each.Color_Fondo = System.Drawing.Color.Black;
             this.rb_each.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_each.Tamaño = 24;
-            this.rb_each.TextLocation_X = 32;
+            this.rb_each.Tamaño = 8;
+            this.rb_each.TextLocation_X = 48;
             this.rb_each.TextLocation_Y = 4;
             this.rb_each.Location = new System.Drawing.Point(0, 60);
             this.rb_each.Name = "rb_each";

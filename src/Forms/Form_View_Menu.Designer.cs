@@ -59,8 +59,8 @@ namespace DradaLia
             this.rb_room1.Color_Control = System.Drawing.Color.White;
             this.rb_room1.Color_Fondo = System.Drawing.Color.Black;
             this.rb_room1.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_room1.Tamaño = 24;
-            this.rb_room1.TextLocation_X = 32;
+            this.rb_room1.Tamaño = 8;
+            this.rb_room1.TextLocation_X = 48;
             this.rb_room1.TextLocation_Y = 4;
             this.rb_room1.Checked = true;
             this.rb_room1.Location = new System.Drawing.Point(40, 170);
@@ -73,8 +73,8 @@ namespace DradaLia
             this.rb_room2.Color_Control = System.Drawing.Color.White;
             this.rb_room2.Color_Fondo = System.Drawing.Color.Black;
             this.rb_room2.MouseHoverColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.rb_room2.Tamaño = 24;
-            this.rb_room2.TextLocation_X = 32;
+            this.rb_room2.Tamaño = 8;
+            this.rb_room2.TextLocation_X = 48;
             this.rb_room2.TextLocation_Y = 4;
             this.rb_room2.Location = new System.Drawing.Point(260, 170);
             this.rb_room2.Name = "rb_room2";
