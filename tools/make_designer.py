@@ -8,7 +8,7 @@ import re, sys
 
 TYPES = {'Label': 'System.Windows.Forms.Label', 'TextBox': 'System.Windows.Forms.TextBox', 'Panel': 'System.Windows.Forms.Panel', 'ListBox': 'System.Windows.Forms.ListBox',
          'ComboBox': 'System.Windows.Forms.ComboBox', 'DataGridView': 'System.Windows.Forms.DataGridView',
-         'Chart': 'System.Windows.Forms.DataVisualization.Charting.Chart', 'Timer': 'System.Windows.Forms.Timer',
+         'Chart': 'DradaLia.myNiveles', 'Timer': 'System.Windows.Forms.Timer',
          'myButton': 'Enhanced_Components.myButton', 'myTextBox': 'Enhanced_Components.myTextBox',
          'myNumericUpDown': 'Enhanced_Components.myNumericUpDown', 'myCheckBox': 'Enhanced_Components.myCheckBox',
          'myRadioButton': 'Enhanced_Components.myRadioButton', 'myEqualizer': 'DradaLia.myEqualizer', 'myAnalizer': 'DradaLia.myAnalizer'}
@@ -29,7 +29,6 @@ DEFAULTS = {
                      'BackgroundColor=System.Drawing.Color.Black', 'DefaultCellStyle.BackColor=System.Drawing.Color.Black',
                      'DefaultCellStyle.ForeColor=System.Drawing.Color.White', 'ColumnHeadersDefaultCellStyle.ForeColor=System.Drawing.Color.Black',
                      'AutoSizeColumnsMode=System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill'],
-    'Chart': ['BackColor=System.Drawing.Color.Black'],
 }
 
 
@@ -66,9 +65,6 @@ def main(layout, out, resx=None):
     for typ, name, nums, text, kv in ctrls:
         f += ['            // ', '            // ' + name, '            // ']
         p = lambda k, v: f.append('            this.%s.%s = %s;' % (name, k, v))
-        if typ == 'Chart':
-            f.append('            this.%s.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));' % name)
-            f.append('            this.%s.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));' % name)
         for d in DEFAULTS.get(typ, []):
             k, v = d.split('=', 1)
             if k not in dict(kv):

@@ -18,11 +18,9 @@ namespace DradaLia
                 lb_info.Text = (config.cal_mode == 0 ? "MONO" : "STEREO") + " - " + (config.cal_option == 0 ? "BOTH MICS" : "ONLY MIC 1")
                     + " - " + (config.calibrated != 0 ? "CALIBRATED" : "NOT CALIBRATED") + " - PINK NOISE MIC 1: " + config.pink_mic1 + " dB"
                     + (config.cal_option == 0 ? ", MIC 2: " + config.pink_mic2 + " dB" : "");
-                chart1.Titles.Add("MIC 1 CALIBRATION LEVEL: " + config.gcal1 + " dBA");
-                Espectro(chart1.Series[0], config.cal_mic1, 4, 21);
+                Espectro(chart1, "MIC 1 CALIBRATION LEVEL: " + config.gcal1 + " dBA", config.cal_mic1, 4, 21);
                 chart2.Visible = config.cal_option == 0;
-                chart2.Titles.Add("MIC 2 CALIBRATION LEVEL: " + config.gcal2 + " dBA");
-                Espectro(chart2.Series[0], config.cal_mic2, 4, 21);
+                Espectro(chart2, "MIC 2 CALIBRATION LEVEL: " + config.gcal2 + " dBA", config.cal_mic2, 4, 21);
             };
         }
     }

@@ -5,8 +5,7 @@ namespace DradaLia
         private System.ComponentModel.IContainer components = null;
         private Enhanced_Components.myRadioButton rb_mic1;
         private Enhanced_Components.myRadioButton rb_mic2;
-        private System.Windows.Forms.Label lb_gcal;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private DradaLia.myNiveles chart1;
 
         protected override void Dispose(bool disposing)
         {
@@ -24,8 +23,7 @@ namespace DradaLia
             this.components = new System.ComponentModel.Container();
             this.rb_mic1 = new Enhanced_Components.myRadioButton();
             this.rb_mic2 = new Enhanced_Components.myRadioButton();
-            this.lb_gcal = new System.Windows.Forms.Label();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart1 = new DradaLia.myNiveles();
             this.SuspendLayout();
             // 
             // rb_mic1
@@ -57,19 +55,8 @@ namespace DradaLia
             this.rb_mic2.Size = new System.Drawing.Size(200, 40);
             this.rb_mic2.Text = "MIC 2";
             // 
-            // lb_gcal
-            // 
-            this.lb_gcal.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_gcal.Location = new System.Drawing.Point(500, 170);
-            this.lb_gcal.Name = "lb_gcal";
-            this.lb_gcal.Size = new System.Drawing.Size(660, 40);
-            this.lb_gcal.Text = "";
-            // 
             // chart1
             // 
-            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
-            this.chart1.BackColor = System.Drawing.Color.Black;
             this.chart1.Location = new System.Drawing.Point(40, 220);
             this.chart1.Name = "chart1";
             this.chart1.Size = new System.Drawing.Size(1120, 480);
@@ -78,7 +65,6 @@ namespace DradaLia
             // 
             this.Controls.Add(this.rb_mic1);
             this.Controls.Add(this.rb_mic2);
-            this.Controls.Add(this.lb_gcal);
             this.Controls.Add(this.chart1);
             this.Name = "Form_Calibration_View";
             this.label3.Text = "CALIBRATION";

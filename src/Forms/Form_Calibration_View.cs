@@ -21,8 +21,7 @@ namespace DradaLia
         {
             int mic = rb_mic2.Checked ? 1 : 0;
             myComunicaciones.RTA cal = miSocket.Get_Calibration_View(mic);
-            lb_gcal.Text = "MIC " + (mic + 1) + " CALIBRATION LEVEL: " + cal.GCALMICX + " dBA";
-            Espectro(chart1.Series[0], cal.EQ, 0, 21);
+            Espectro(chart1, "MIC " + (mic + 1) + " CALIBRATION LEVEL: " + cal.GCALMICX + " dBA", cal.EQ, 0, 21);
         }
     }
 }

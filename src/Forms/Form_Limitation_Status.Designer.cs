@@ -4,8 +4,8 @@ namespace DradaLia
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lb_info;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart2;
+        private DradaLia.myNiveles chart1;
+        private DradaLia.myNiveles chart2;
 
         protected override void Dispose(bool disposing)
         {
@@ -22,8 +22,8 @@ namespace DradaLia
         {
             this.components = new System.ComponentModel.Container();
             this.lb_info = new System.Windows.Forms.Label();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            this.chart2 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart1 = new DradaLia.myNiveles();
+            this.chart2 = new DradaLia.myNiveles();
             this.SuspendLayout();
             // 
             // lb_info
@@ -36,18 +36,12 @@ namespace DradaLia
             // 
             // chart1
             // 
-            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
-            this.chart1.BackColor = System.Drawing.Color.Black;
             this.chart1.Location = new System.Drawing.Point(40, 210);
             this.chart1.Name = "chart1";
             this.chart1.Size = new System.Drawing.Size(1120, 245);
             // 
             // chart2
             // 
-            this.chart2.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
-            this.chart2.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
-            this.chart2.BackColor = System.Drawing.Color.Black;
             this.chart2.Location = new System.Drawing.Point(40, 460);
             this.chart2.Name = "chart2";
             this.chart2.Size = new System.Drawing.Size(1120, 245);

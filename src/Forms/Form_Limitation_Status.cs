@@ -22,29 +22,23 @@ namespace DradaLia
                 if (source == 1)
                 {
                     label3.Text = "LIMITATION SPECTRUM";
-                    Sala(chart1, (config.cal_mode == 1 ? "LIMITATION " : "LIMITATION SPECTRUM ") + sala + "1", config.lim_room1);
-                    Sala(chart2, (config.cal_mode == 1 ? "LIMITATION " : "LIMITATION SPECTRUM ") + sala + "2", config.lim_room2);
+                    Espectro(chart1, (config.cal_mode == 1 ? "LIMITATION " : "LIMITATION SPECTRUM ") + sala + "1", config.lim_room1, 4, 21);
+                    Espectro(chart2, (config.cal_mode == 1 ? "LIMITATION " : "LIMITATION SPECTRUM ") + sala + "2", config.lim_room2, 4, 21);
                 }
                 else if (source == 2)
                 {
                     label3.Text = "TRANSMITTED LEVEL";
-                    Sala(chart1, "TRANSMITTED " + sala + "1: " + config.trans_room1 + " dB", config.trans_sp1);
-                    Sala(chart2, "TRANSMITTED " + sala + "2: " + config.trans_room2 + " dB", config.trans_sp2);
+                    Espectro(chart1, "TRANSMITTED " + sala + "1: " + config.trans_room1 + " dB", config.trans_sp1, 4, 21);
+                    Espectro(chart2, "TRANSMITTED " + sala + "2: " + config.trans_room2 + " dB", config.trans_sp2, 4, 21);
                 }
                 else
                 {
                     label3.Text = "ISOLATION";
-                    Sala(chart1, "ISOLATION " + sala + "1: " + config.isol_level1 + " dB", config.isol_room1);
-                    Sala(chart2, "ISOLATION " + sala + "2: " + config.isol_level2 + " dB", config.isol_room2);
+                    Espectro(chart1, "ISOLATION " + sala + "1: " + config.isol_level1 + " dB", config.isol_room1, 4, 21);
+                    Espectro(chart2, "ISOLATION " + sala + "2: " + config.isol_level2 + " dB", config.isol_room2, 4, 21);
                 }
                 chart2.Visible = config.cal_option == 0;
             };
-        }
-
-        private static void Sala(System.Windows.Forms.DataVisualization.Charting.Chart chart, string titulo, int[] v)
-        {
-            chart.Titles.Add(titulo);
-            Espectro(chart.Series[0], v, 4, 21);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace DradaLia
     partial class Form_Limiter_Isolation
     {
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private DradaLia.myNiveles chart1;
         private System.Windows.Forms.Label lb_band;
         private Enhanced_Components.myNumericUpDown num_band;
         private System.Windows.Forms.Label lb_hz;
@@ -25,7 +25,7 @@ namespace DradaLia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart1 = new DradaLia.myNiveles();
             this.lb_band = new System.Windows.Forms.Label();
             this.num_band = new Enhanced_Components.myNumericUpDown();
             this.lb_hz = new System.Windows.Forms.Label();
@@ -36,9 +36,6 @@ namespace DradaLia
             // 
             // chart1
             // 
-            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
-            this.chart1.BackColor = System.Drawing.Color.Black;
             this.chart1.Location = new System.Drawing.Point(40, 170);
             this.chart1.Name = "chart1";
             this.chart1.Size = new System.Drawing.Size(1120, 420);

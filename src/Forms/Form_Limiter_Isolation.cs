@@ -28,7 +28,7 @@ namespace DradaLia
 
         private void Pintar()
         {
-            Espectro(chart1.Series[0], valores, 0, 21);
+            Espectro(chart1, "", valores, 0, 21);
         }
 
         private void Btn_Default_Click(object sender, System.EventArgs e)

@@ -168,12 +168,12 @@ namespace DradaLia
             pintar();
         }
 
-        /// <summary>Pinta n bandas desde 50 Hz con v[desde..desde+n-1].</summary>
-        protected static void Espectro(System.Windows.Forms.DataVisualization.Charting.Series serie, int[] v, int desde, int n)
+        /// <summary>Pinta en c n bandas desde 50 Hz con v[desde..desde+n-1] (y v2 al lado).</summary>
+        protected static void Espectro(myNiveles c, string titulo, int[] v, int desde, int n, int[] v2 = null)
         {
-            serie.Points.Clear();
-            for (int i = 0; i < n; i++)
-                serie.Points.AddXY(HZ[i + 4], v[desde + i]);
+            string[] bandas = new string[n];
+            Array.Copy(HZ, 4, bandas, 0, n);
+            c.Mostrar(titulo, bandas, v, desde, n, v2);
         }
 
         /// <summary>Fecha y hora de un sello del equipo (segundos desde 1970).</summary>

@@ -49,97 +49,97 @@ namespace DradaLia
             // myAnalizer1
             // 
             this.myAnalizer1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
-            this.myAnalizer1.Location = new System.Drawing.Point(40, 170);
+            this.myAnalizer1.Location = new System.Drawing.Point(40, 165);
             this.myAnalizer1.Name = "myAnalizer1";
-            this.myAnalizer1.Size = new System.Drawing.Size(760, 460);
+            this.myAnalizer1.Size = new System.Drawing.Size(1120, 440);
             // 
             // lb_leq1s1
             // 
             this.lb_leq1s1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1s1.Location = new System.Drawing.Point(820, 180);
+            this.lb_leq1s1.Location = new System.Drawing.Point(60, 620);
             this.lb_leq1s1.Name = "lb_leq1s1";
-            this.lb_leq1s1.Size = new System.Drawing.Size(220, 40);
+            this.lb_leq1s1.Size = new System.Drawing.Size(200, 40);
             this.lb_leq1s1.Text = "LEQ 1s MIC 1";
             // 
             // lb_leq1s1_v
             // 
             this.lb_leq1s1_v.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1s1_v.Location = new System.Drawing.Point(1040, 180);
+            this.lb_leq1s1_v.Location = new System.Drawing.Point(260, 620);
             this.lb_leq1s1_v.Name = "lb_leq1s1_v";
-            this.lb_leq1s1_v.Size = new System.Drawing.Size(140, 40);
+            this.lb_leq1s1_v.Size = new System.Drawing.Size(100, 40);
             this.lb_leq1s1_v.Text = "";
             // 
             // lb_leq1m1
             // 
             this.lb_leq1m1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1m1.Location = new System.Drawing.Point(820, 230);
+            this.lb_leq1m1.Location = new System.Drawing.Point(380, 620);
             this.lb_leq1m1.Name = "lb_leq1m1";
-            this.lb_leq1m1.Size = new System.Drawing.Size(220, 40);
+            this.lb_leq1m1.Size = new System.Drawing.Size(200, 40);
             this.lb_leq1m1.Text = "LEQ 1m MIC 1";
             // 
             // lb_leq1m1_v
             // 
             this.lb_leq1m1_v.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1m1_v.Location = new System.Drawing.Point(1040, 230);
+            this.lb_leq1m1_v.Location = new System.Drawing.Point(580, 620);
             this.lb_leq1m1_v.Name = "lb_leq1m1_v";
-            this.lb_leq1m1_v.Size = new System.Drawing.Size(140, 40);
+            this.lb_leq1m1_v.Size = new System.Drawing.Size(100, 40);
             this.lb_leq1m1_v.Text = "";
             // 
             // lb_leq1s2
             // 
             this.lb_leq1s2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1s2.Location = new System.Drawing.Point(820, 280);
+            this.lb_leq1s2.Location = new System.Drawing.Point(60, 665);
             this.lb_leq1s2.Name = "lb_leq1s2";
-            this.lb_leq1s2.Size = new System.Drawing.Size(220, 40);
+            this.lb_leq1s2.Size = new System.Drawing.Size(200, 40);
             this.lb_leq1s2.Text = "LEQ 1s MIC 2";
             // 
             // lb_leq1s2_v
             // 
             this.lb_leq1s2_v.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1s2_v.Location = new System.Drawing.Point(1040, 280);
+            this.lb_leq1s2_v.Location = new System.Drawing.Point(260, 665);
             this.lb_leq1s2_v.Name = "lb_leq1s2_v";
-            this.lb_leq1s2_v.Size = new System.Drawing.Size(140, 40);
+            this.lb_leq1s2_v.Size = new System.Drawing.Size(100, 40);
             this.lb_leq1s2_v.Text = "";
             // 
             // lb_leq1m2
             // 
             this.lb_leq1m2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1m2.Location = new System.Drawing.Point(820, 330);
+            this.lb_leq1m2.Location = new System.Drawing.Point(380, 665);
             this.lb_leq1m2.Name = "lb_leq1m2";
-            this.lb_leq1m2.Size = new System.Drawing.Size(220, 40);
+            this.lb_leq1m2.Size = new System.Drawing.Size(200, 40);
             this.lb_leq1m2.Text = "LEQ 1m MIC 2";
             // 
             // lb_leq1m2_v
             // 
             this.lb_leq1m2_v.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_leq1m2_v.Location = new System.Drawing.Point(1040, 330);
+            this.lb_leq1m2_v.Location = new System.Drawing.Point(580, 665);
             this.lb_leq1m2_v.Name = "lb_leq1m2_v";
-            this.lb_leq1m2_v.Size = new System.Drawing.Size(140, 40);
+            this.lb_leq1m2_v.Size = new System.Drawing.Size(100, 40);
             this.lb_leq1m2_v.Text = "";
             // 
             // lb_att
             // 
             this.lb_att.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_att.Location = new System.Drawing.Point(820, 380);
+            this.lb_att.Location = new System.Drawing.Point(720, 620);
             this.lb_att.Name = "lb_att";
-            this.lb_att.Size = new System.Drawing.Size(220, 40);
+            this.lb_att.Size = new System.Drawing.Size(140, 40);
             this.lb_att.Text = "ATT (dB)";
             // 
             // lb_att_v
             // 
             this.lb_att_v.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lb_att_v.Location = new System.Drawing.Point(1040, 380);
+            this.lb_att_v.Location = new System.Drawing.Point(860, 620);
             this.lb_att_v.Name = "lb_att_v";
-            this.lb_att_v.Size = new System.Drawing.Size(140, 40);
+            this.lb_att_v.Size = new System.Drawing.Size(100, 40);
             this.lb_att_v.Text = "";
             // 
             // lb_sch
             // 
             this.lb_sch.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lb_sch.ForeColor = System.Drawing.Color.FromArgb(128,255,128);
-            this.lb_sch.Location = new System.Drawing.Point(820, 450);
+            this.lb_sch.Location = new System.Drawing.Point(720, 665);
             this.lb_sch.Name = "lb_sch";
-            this.lb_sch.Size = new System.Drawing.Size(360, 40);
+            this.lb_sch.Size = new System.Drawing.Size(300, 40);
             this.lb_sch.Text = "";
             // 
             // timer1

@@ -5,7 +5,7 @@ namespace DradaLia
         private System.ComponentModel.IContainer components = null;
         private Enhanced_Components.myRadioButton rb_room1;
         private Enhanced_Components.myRadioButton rb_room2;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
+        private DradaLia.myNiveles chart1;
         private System.Windows.Forms.Label lb_leq1s;
         private System.Windows.Forms.Label lb_leq1s_v;
         private System.Windows.Forms.Label lb_leq1m;
@@ -37,7 +37,7 @@ namespace DradaLia
             this.components = new System.ComponentModel.Container();
             this.rb_room1 = new Enhanced_Components.myRadioButton();
             this.rb_room2 = new Enhanced_Components.myRadioButton();
-            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.chart1 = new DradaLia.myNiveles();
             this.lb_leq1s = new System.Windows.Forms.Label();
             this.lb_leq1s_v = new System.Windows.Forms.Label();
             this.lb_leq1m = new System.Windows.Forms.Label();
@@ -83,9 +83,6 @@ namespace DradaLia
             // 
             // chart1
             // 
-            this.chart1.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea("ChartArea1"));
-            this.chart1.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series("Series1"));
-            this.chart1.BackColor = System.Drawing.Color.Black;
             this.chart1.Location = new System.Drawing.Point(40, 220);
             this.chart1.Name = "chart1";
             this.chart1.Size = new System.Drawing.Size(760, 480);

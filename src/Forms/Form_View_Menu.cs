@@ -8,15 +8,12 @@ namespace DradaLia
     public partial class Form_View_Menu : Form_Pagina
     {
         private int room = -1;
+        private int[] iso_sp;
 
         public Form_View_Menu()
         {
             InitializeComponent();
             patron = 'B';
-            chart1.Series.Add("Series2");
-            chart1.Series[0].Name = "ISOLATION";
-            chart1.Series[1].Name = "MIC";
-            chart1.Legends.Add(new System.Windows.Forms.DataVisualization.Charting.Legend());
             Shown += (o, e) => timer1.Enabled = true;
         }
 
@@ -31,7 +28,7 @@ namespace DradaLia
                 lb_iso_v.Text = param.iso_level.ToString();
                 lb_room_v.Text = param.level_room.ToString();
                 lb_trans_v.Text = param.trans_room.ToString();
-                Espectro(chart1.Series[0], param.iso_sp, 0, 21);
+                iso_sp = param.iso_sp;
             }
             myComunicaciones.VIEW data = miSocket.GET_VIEW_MODE_DATA(room);
             if (miSocket.error_ocurrido) return;
@@ -39,7 +36,7 @@ namespace DradaLia
             lb_leq1m_v.Text = data.leq1m.ToString("0.0", CultureInfo.InvariantCulture);
             lb_att_v.Text = data.att.ToString("0.0", CultureInfo.InvariantCulture);
             lb_clock.Text = data.hour.ToString("00") + ":" + data.minute.ToString("00") + ":" + data.second.ToString("00");
-            Espectro(chart1.Series[1], data.mic_sp, 0, 21);
+            Espectro(chart1, "ISOLATION / MIC", iso_sp, 0, 21, data.mic_sp);
         }
 
         protected override void Parar() { timer1.Enabled = false; }

@@ -358,6 +358,12 @@ namespace DeviceStandIn
                     if (p.Length < 3 || p[0] != password || p[1] != p[2]) return "0";
                     password = p[1]; Changed(s, 20); return "1";
                 case 62: return Join(now.Hour, now.Minute, now.Second);
+                case 63:
+                    {
+                        int ch = I(p[0]);
+                        var b = Enumerable.Range(0, 21).Select(i => Level(MicLevel(ch) + Band(i + 4, ch, t)));
+                        return string.Join(",", b) + "," + Join(F(MicLevel(ch)), F(MicLevel(ch) - 1), F(Attenuation(t, ch)), now.Hour, now.Minute, now.Second);
+                    }
                 case 64: return preset.ToString(EN);
                 case 65: preset = I(p[0]); Changed(s, 21); return "0";
                 case 66: Changed(s, 23); close = true; return "0";
