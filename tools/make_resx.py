@@ -60,6 +60,8 @@ btn_discovery 1010 15 70 70 sizemode=Zoom
 btn_help 1100 15 70 70 sizemode=Zoom
 btn_wizard 1190 15 70 70 sizemode=Zoom
 myShapesControl1 0 94 1280 6'''
+HEADER += '\n' + '\n'.join(l.replace('btn_', 'Btn_').replace('Btn_h', 'Btn_H').replace('Btn_p', 'Btn_P').replace('Btn_s', 'Btn_S')
+                            .replace('Btn_d', 'Btn_D').replace('Btn_w', 'Btn_W') for l in HEADER.split('\n') if l.startswith('btn_'))
 
 # Size of a control placed by auto(), by the end of its type name
 SIZES = [('Label', (300, 44)), ('NumericUpDown', (170, 44)), ('TextBox', (240, 44)), ('RadioButton', (210, 44)),
@@ -76,7 +78,7 @@ def caption(name):
     return PREFIX.sub('', name).replace('_', ' ').upper()
 
 
-def auto(src, given, used):
+def auto(src, given, used, given_sizes):
     """Geometry and captions for the controls the layout file leaves out."""
     types = dict((n, t) for t, n in re.findall(r'(?:private|public|protected|internal)\s+([\w.]+)\s+(\w+)\s*;', src))
     order = re.findall(r'this\.(\w+)\s*=\s*new\s', src)
@@ -124,6 +126,16 @@ def auto(src, given, used):
     for n, d in (('panel1', 'Fill'), ('tableLayoutPanel1', 'Fill'), ('panel3', 'Fill'), ('label3', 'Fill')):
         if n in used and (n + '.Location') not in given:
             put(n, 'Dock', d)
+    # Mono lays a TableLayoutPanel out only once shown: the filled panels start at the size they will have,
+    # since the forms' Load centres their content on them
+    w, h = 1280, 880
+    for k, v in given_sizes.items():
+        if k == '$this':
+            w, h = v
+    body_h = h - (100 if 'panel2' in used else 0)
+    for n, sz in (('panel1', (w, body_h)), ('tableLayoutPanel1', (w, body_h)), ('label3', (w, body_h * 12 // 100)), ('panel3', (w, body_h * 88 // 100))):
+        if n in used and (n + '.Location') not in given:
+            put(n, 'Size', '%d, %d' % sz)
     if 'label3' in used and 'label3.Location' not in given:
         put('label3', 'Font', 'Arial, 20pt, style=Bold'); put('label3', 'TextAlign', 'MiddleCenter')
     if 'tableLayoutPanel1' in used and 'tableLayoutPanel1.LayoutSettings' not in given:
@@ -178,7 +190,10 @@ def main(layout, out, designer):
         cells.setdefault(parent, []).append((child, col, row))
     used = set(re.findall(r'ApplyResources\([^,]+,\s*"([^"]+)"\)', src))
     entries = []
-    lines = open(layout, encoding='utf-8').read().replace('@header', HEADER).split('\n')
+    text = open(layout, encoding='utf-8').read()
+    if 'this.panel2' in src and not re.search(r'^(panel2|@header)\b', text, re.M):
+        text = '@header\n' + text
+    lines = text.replace('@header', HEADER).split('\n')
     for line in lines:
         line = line.split(' #')[0].strip()
         if not line or line.startswith('#'):
@@ -216,7 +231,8 @@ def main(layout, out, designer):
             entries.append((name + '.Text', text))
     body = []
     given = set(k for k, v in entries)
-    for k, v in auto(src, given, used):
+    given_sizes = dict((k.split('.')[0], tuple(int(x) for x in v.split(','))) for k, v in entries if k.endswith('.ClientSize'))
+    for k, v in auto(src, given, used, given_sizes):
         if k == 'tableLayoutPanel1.@rows':
             ctl = ''.join('<Control Name="%s" Row="%s" RowSpan="1" Column="%s" ColumnSpan="1" />' % (c, r, kk) for c, kk, r in cells.get('tableLayoutPanel1', []))
             entries.append(('tableLayoutPanel1.LayoutSettings', '<?xml version="1.0" encoding="utf-16"?><TableLayoutSettings><Controls>%s</Controls><Columns Styles="Percent,100" /><Rows Styles="%s" /></TableLayoutSettings>' % (ctl, v)))

@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
+using DradaLia;
+using DradaLia.src.Custom_Components;
+using Enhanced_Components;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SPXOne_Control.Tests
+{
+    /// <summary>The device stand-in on the port of the test App.config, and the program driven as a user drives it.</summary>
+    public static class Drive
+    {
+        static Device device;
+        /// <summary>Titles of the message boxes the program showed (each is closed at once).</summary>
+        public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+
+        public static void StartDevice(string password = "1234")
+        {
+            if (device != null) return;
+            device = new Device(new Options { Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DEVICE_PORT"]), Password = password });
+            device.Start();
+            // A message box runs its own loop: this timer ticks in it and closes the box
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Messages.Add(f.Text);
+                    f.Close();
+                }
+            };
+            closer.Start();
+        }
+
+        public static T Get<T>(object o, string field)
+        {
+            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Clicks a button by calling its handler.</summary>
+        public static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        public static void Pump(Func<bool> until, int ms = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Intro's button, the IP search for 127.0.0.1 and the connect button of Device_Discovery.</summary>
+        public static Device_Discovery Login(string installer, string password)
+        {
+            StartDevice();
+            Home_Form2.instance = null;
+            var discovery = new Device_Discovery();
+            discovery.Show();
+            Get<myTextBox>(discovery, "tb_ip").Texto = "127.0.0.1";
+            // The probe connects within 10 ms: the very first one of a run may miss, as a user would search again
+            for (int i = 0; i < 2 && Get<ListView>(discovery, "lv_devices").Items.Count == 0; i++)
+            {
+                Click(discovery, "Btn_Search_IP_Click");
+                Pump(() => Get<Control>(discovery, "Btn_Connect").Enabled);
+            }
+            Get<myTextBox>(discovery, "tb_installer").Texto = installer;
+            Get<myTextBox>(discovery, "tb_password").Texto = password;
+            Click(discovery, "Btn_Connect_Click");
+            Pump(() => true, 300);
+            return discovery;
+        }
+
+        /// <summary>Closes Home without its "are you sure" and with its timers off.</summary>
+        public static void Close(Home_Form2 home)
+        {
+            home.timer1.Enabled = false;
+            home.alive = 0;
+            home.discovery_close = 1;
+            home.Close();
+        }
+    }
+}
