@@ -79,6 +79,27 @@ namespace SPXOne_Control.Tests
             return discovery;
         }
 
+        /// <summary>A Home button's handler, and the screen it opened once it has read the device.</summary>
+        public static T Open<T>(Home_Form2 home, string handler) where T : Form
+        {
+            Click(home, handler);
+            Pump(() => false, 600);
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>OK of a page of src/Forms.</summary>
+        public static void Ok(Form_Pagina page)
+        {
+            typeof(Form_Pagina).GetMethod("Aceptar", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+            Pump(() => false, 300);
+        }
+
+        /// <summary>Leaves a control, as the user does by clicking elsewhere.</summary>
+        public static void Leave(Control c)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Closes Home without its "are you sure" and with its timers off.</summary>
         public static void Close(Home_Form2 home)
         {
