@@ -16,13 +16,16 @@ namespace SPXOne_Control.Tests
     public static class Drive
     {
         static Device device;
+        /// <summary>The stand-in's options: its firmware and room noise can be changed while it runs.</summary>
+        public static Options Options;
         /// <summary>Titles of the message boxes the program showed (each is closed at once).</summary>
         public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 
         public static void StartDevice(string password = "1234")
         {
             if (device != null) return;
-            device = new Device(new Options { Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DEVICE_PORT"]), Password = password });
+            Options = new Options { Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DEVICE_PORT"]), Password = password };
+            device = new Device(Options);
             device.Start();
             // A message box runs its own loop: this timer ticks in it and closes the box
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
