@@ -60,8 +60,7 @@ btn_discovery 1010 15 70 70 sizemode=Zoom
 btn_help 1100 15 70 70 sizemode=Zoom
 btn_wizard 1190 15 70 70 sizemode=Zoom
 myShapesControl1 0 94 1280 6'''
-HEADER += '\n' + '\n'.join(l.replace('btn_', 'Btn_').replace('Btn_h', 'Btn_H').replace('Btn_p', 'Btn_P').replace('Btn_s', 'Btn_S')
-                            .replace('Btn_d', 'Btn_D').replace('Btn_w', 'Btn_W') for l in HEADER.split('\n') if l.startswith('btn_'))
+
 
 # Size of a control placed by auto(), by the end of its type name
 SIZES = [('Label', (300, 44)), ('NumericUpDown', (170, 44)), ('TextBox', (240, 44)), ('RadioButton', (210, 44)),
@@ -193,7 +192,10 @@ def main(layout, out, designer):
     text = open(layout, encoding='utf-8').read()
     if 'this.panel2' in src and not re.search(r'^(panel2|@header)\b', text, re.M):
         text = '@header\n' + text
-    lines = text.replace('@header', HEADER).split('\n')
+    # the header's icons are named btn_home, Btn_Home, btn_Settings...: each line goes to the names the designer uses
+    header = '\n'.join(' '.join([n] + l.split()[1:]) for l in HEADER.split('\n')
+                       for n in sorted(set(re.findall(r'this\.(\w+)\b', src))) if n.lower() == l.split()[0].lower())
+    lines = text.replace('@header', header).split('\n')
     for line in lines:
         line = line.split(' #')[0].strip()
         if not line or line.startswith('#'):
