@@ -23,7 +23,9 @@ namespace DradaLia
         protected override void Aceptar()
         {
             DateTime d;
-            if (!DateTime.TryParseExact(tb_date.Texto + " " + tb_time.Texto, "dd/MM/yy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+            CultureInfo siglo = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            siglo.DateTimeFormat.Calendar.TwoDigitYearMax = 2099;
+            if (!DateTime.TryParseExact(tb_date.Texto + " " + tb_time.Texto, "dd/MM/yy HH:mm", siglo, DateTimeStyles.None, out d))
             {
                 System.Windows.Forms.MessageBox.Show("Wrong date or time.", "SPXOne Control");
                 return;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DradaLia
 {
-    /// <summary>Vuelve a los valores de fábrica la configuración y/o el registro de datos (RESTORE_FACTORY) y sigue el borrado (ERASING_STATUS).</summary>
+    /// <summary>Vuelve a los valores de fábrica la configuración y/o el registro de datos (RESTORE_FACTORY), sigue el borrado (ERASING_STATUS) y vuelve a la búsqueda.</summary>
     public partial class Form_Restore_Settings : Form_Pagina
     {
         public Form_Restore_Settings()
@@ -34,8 +34,15 @@ namespace DradaLia
             if (status >= 100 || miSocket.error_ocurrido)
             {
                 timer1.Enabled = false;
-                MessageBox.Show("Factory settings restored.", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Volver();
+                MessageBox.Show("Factory settings restored.\nThe app will restart", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // Como tras el reinicio de Form_Management: se cierra la sesión y se vuelve a la búsqueda
+                Home_Form2.instance.timer_hora.Enabled = false;
+                Home_Form2.instance.alive = 0;
+                miSocket.Close();
+                Home_Form2.instance.discovery_close = 1;
+                Home_Form2.instance.Close();
+                new Device_Discovery().Show();
+                Close();
             }
         }
 

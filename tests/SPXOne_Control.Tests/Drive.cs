@@ -18,7 +18,7 @@ namespace SPXOne_Control.Tests
         static Device device;
         /// <summary>The stand-in's options: its firmware and room noise can be changed while it runs.</summary>
         public static Options Options;
-        /// <summary>Titles of the message boxes the program showed (each is closed at once).</summary>
+        /// <summary>Titles of the message boxes the program showed (each answered OK or Yes, or closed, at once).</summary>
         public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 
         public static void StartDevice(string password = "1234")
@@ -31,13 +31,29 @@ namespace SPXOne_Control.Tests
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (o, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") || f is myMsgBox2).ToList())
                 {
-                    Messages.Add(f.Text);
-                    f.Close();
+                    Messages.Add(f is myMsgBox2 ? ((myMsgBox2)f).Texto_Mensaje : f.Text);
+                    // answers OK or Yes where the box asks
+                    Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Yes");
+                    if (ok != null && !(f is myMsgBox2)) ok.PerformClick(); else f.Close();
+                }
+                // A save dialog gets the file name of SaveAs and its Save button
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && SaveAs != null).ToList())
+                {
+                    All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
+                    All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
                 }
             };
             closer.Start();
+        }
+
+        /// <summary>The file a save dialog of the program writes to.</summary>
+        public static string SaveAs;
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
         public static T Get<T>(object o, string field)
@@ -101,6 +117,13 @@ namespace SPXOne_Control.Tests
         public static void Leave(Control c)
         {
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A second session with the stand-in, as another copy of the program would open; null when the password is refused.</summary>
+        public static mySocket Session(string password)
+        {
+            var s = new mySocket();
+            return s.Send_Login("127.0.0.1", Options.Port, "TEST", password) ? s : null;
         }
 
         /// <summary>Closes Home without its "are you sure" and with its timers off.</summary>

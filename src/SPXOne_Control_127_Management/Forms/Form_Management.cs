@@ -376,12 +376,12 @@ namespace DradaLia
                         table1.AddCell(cell1);
                         table1.AddCell(cell2);
 
-                        Image gif1 = Image.GetInstance("images/logo_glove.png");
+                        Image gif1 = Image.GetInstance(Path.GetFullPath("images/logo_glove.png"));
                         gif1.Alignment = Image.ALIGN_CENTER;
                         gif1.ScalePercent(25);
                         doc.Add(gif1);
 
-                        Image gif = Image.GetInstance("images/spxone.png");
+                        Image gif = Image.GetInstance(Path.GetFullPath("images/spxone.png"));
                         gif.Alignment = Image.ALIGN_CENTER;
                         gif.ScalePercent(12);
                         doc.Add(gif);
@@ -759,7 +759,7 @@ namespace DradaLia
                         chart2.Series["espectro"].BorderColor = Color.Black;
                         chart2.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                        Image gif3 = Image.GetInstance("mychart1.png");
+                        Image gif3 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         gif3.Alignment = Image.ALIGN_CENTER;
                         gif3.ScalePercent(50);
                         doc.Add(gif3);
@@ -788,7 +788,7 @@ namespace DradaLia
                         chart2.Series["espectro"].IsValueShownAsLabel = true;
                         chart2.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                        Image gif4 = Image.GetInstance("mychart1.png");
+                        Image gif4 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         gif4.Alignment = Image.ALIGN_CENTER;
                         gif4.ScalePercent(50);
                         doc.Add(gif4);
@@ -853,7 +853,7 @@ namespace DradaLia
                         chart1.Series["espectro"].IsValueShownAsLabel = true;
                         chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                        Image gif1a = Image.GetInstance("mychart1.png");
+                        Image gif1a = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         gif1a.Alignment = Image.ALIGN_CENTER;
                         gif1a.ScalePercent(50);
                         doc.Add(gif1a);
@@ -880,7 +880,7 @@ namespace DradaLia
                             chart1.Series["espectro"].IsValueShownAsLabel = true;
                             chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                            Image gif2 = Image.GetInstance("mychart1.png");
+                            Image gif2 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                             gif2.Alignment = Image.ALIGN_CENTER;
                             gif2.ScalePercent(50);
                             doc.Add(gif2);
@@ -974,7 +974,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif5 = Image.GetInstance("mychart1.png");
+                                Image gif5 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif5.Alignment = Image.ALIGN_CENTER;
                                 gif5.ScalePercent(50);
                                 doc.Add(gif5);
@@ -995,7 +995,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].BorderColor = Color.Black;
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
-                                Image gif6 = Image.GetInstance("mychart1.png");
+                                Image gif6 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif6.Alignment = Image.ALIGN_CENTER;
                                 gif6.ScalePercent(50);
                                 doc.Add(gif6);
@@ -1019,7 +1019,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif7 = Image.GetInstance("mychart1.png");
+                                Image gif7 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif7.Alignment = Image.ALIGN_CENTER;
                                 gif7.ScalePercent(50);
                                 doc.Add(gif7);
@@ -1042,7 +1042,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif8 = Image.GetInstance("mychart1.png");
+                                Image gif8 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif8.Alignment = Image.ALIGN_CENTER;
                                 gif8.ScalePercent(50);
                                 doc.Add(gif8);
@@ -1070,7 +1070,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif9 = Image.GetInstance("mychart1.png");
+                                Image gif9 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif9.Alignment = Image.ALIGN_CENTER;
                                 gif9.ScalePercent(50);
                                 doc.Add(gif9);
@@ -1094,7 +1094,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif10 = Image.GetInstance("mychart1.png");
+                                Image gif10 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif10.Alignment = Image.ALIGN_CENTER;
                                 gif10.ScalePercent(50);
                                 doc.Add(gif10);
@@ -1147,7 +1147,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif5 = Image.GetInstance("mychart1.png");
+                                Image gif5 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif5.Alignment = Image.ALIGN_CENTER;
                                 gif5.ScalePercent(50);
                                 doc.Add(gif5);
@@ -1171,7 +1171,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif6 = Image.GetInstance("mychart1.png");
+                                Image gif6 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif6.Alignment = Image.ALIGN_CENTER;
                                 gif6.ScalePercent(50);
                                 doc.Add(gif6);
@@ -1195,7 +1195,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif7 = Image.GetInstance("mychart1.png");
+                                Image gif7 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif7.Alignment = Image.ALIGN_CENTER;
                                 gif7.ScalePercent(50);
                                 doc.Add(gif7);
@@ -1249,7 +1249,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif5 = Image.GetInstance("mychart1.png");
+                                Image gif5 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif5.Alignment = Image.ALIGN_CENTER;
                                 gif5.ScalePercent(50);
                                 doc.Add(gif5);
@@ -1270,7 +1270,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].BorderColor = Color.Black;
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
-                                Image gif6 = Image.GetInstance("mychart1.png");
+                                Image gif6 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif6.Alignment = Image.ALIGN_CENTER;
                                 gif6.ScalePercent(50);
                                 doc.Add(gif6);
@@ -1294,7 +1294,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif7 = Image.GetInstance("mychart1.png");
+                                Image gif7 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif7.Alignment = Image.ALIGN_CENTER;
                                 gif7.ScalePercent(50);
                                 doc.Add(gif7);
@@ -1317,7 +1317,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif8 = Image.GetInstance("mychart1.png");
+                                Image gif8 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif8.Alignment = Image.ALIGN_CENTER;
                                 gif8.ScalePercent(50);
                                 doc.Add(gif8);
@@ -1344,7 +1344,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif9 = Image.GetInstance("mychart1.png");
+                                Image gif9 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif9.Alignment = Image.ALIGN_CENTER;
                                 gif9.ScalePercent(50);
                                 doc.Add(gif9);
@@ -1368,7 +1368,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif10 = Image.GetInstance("mychart1.png");
+                                Image gif10 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif10.Alignment = Image.ALIGN_CENTER;
                                 gif10.ScalePercent(50);
                                 doc.Add(gif10);
@@ -1419,7 +1419,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif5 = Image.GetInstance("mychart1.png");
+                                Image gif5 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif5.Alignment = Image.ALIGN_CENTER;
                                 gif5.ScalePercent(50);
                                 doc.Add(gif5);
@@ -1442,7 +1442,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif6 = Image.GetInstance("mychart1.png");
+                                Image gif6 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif6.Alignment = Image.ALIGN_CENTER;
                                 gif6.ScalePercent(50);
                                 doc.Add(gif6);
@@ -1465,7 +1465,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif7 = Image.GetInstance("mychart1.png");
+                                Image gif7 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif7.Alignment = Image.ALIGN_CENTER;
                                 gif7.ScalePercent(50);
                                 doc.Add(gif7);
@@ -1489,7 +1489,7 @@ namespace DradaLia
                                 chart1.Series["espectro"].IsValueShownAsLabel = true;
                                 chart1.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                                Image gif8 = Image.GetInstance("mychart1.png");
+                                Image gif8 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 gif8.Alignment = Image.ALIGN_CENTER;
                                 gif8.ScalePercent(50);
                                 doc.Add(gif8);
@@ -1573,7 +1573,7 @@ namespace DradaLia
                         chart2.Series["espectro"].IsValueShownAsLabel = true;
                         chart2.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                        Image gif11 = Image.GetInstance("mychart1.png");
+                        Image gif11 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         gif11.Alignment = Image.ALIGN_CENTER;
                         gif11.ScalePercent(50);
                         doc.Add(gif11);
@@ -1626,7 +1626,7 @@ namespace DradaLia
                             chart2.Series["espectro"].IsValueShownAsLabel = true;
                             chart2.SaveImage("mychart1.png", System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
 
-                            Image gif12 = Image.GetInstance("mychart1.png");
+                            Image gif12 = Image.GetInstance(Path.GetFullPath("mychart1.png"));
                             gif12.Alignment = Image.ALIGN_CENTER;
                             gif12.ScalePercent(50);
                             doc.Add(gif12);

@@ -364,12 +364,12 @@ namespace DradaLia
                         table_header.AddCell(cell1);
                         table_header.AddCell(cell2);
 
-                        iTextSharp.text.Image glove_logo = iTextSharp.text.Image.GetInstance("images/logo_glove.png");
+                        iTextSharp.text.Image glove_logo = iTextSharp.text.Image.GetInstance(Path.GetFullPath("images/logo_glove.png"));
                         glove_logo.Alignment = Element.ALIGN_CENTER;
                         glove_logo.ScalePercent(25f);
                         document.Add(glove_logo);
 
-                        iTextSharp.text.Image spxone_logo = iTextSharp.text.Image.GetInstance("images/spxone.png");
+                        iTextSharp.text.Image spxone_logo = iTextSharp.text.Image.GetInstance(Path.GetFullPath("images/spxone.png"));
                         spxone_logo.Alignment = Element.ALIGN_CENTER;
                         spxone_logo.ScalePercent(12f);
 
@@ -728,7 +728,7 @@ namespace DradaLia
 
                         chart2.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                        iTextSharp.text.Image spectrum1 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                        iTextSharp.text.Image spectrum1 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         spectrum1.Alignment = Element.ALIGN_CENTER;
                         spectrum1.ScalePercent(50f);
                         document.Add(spectrum1);
@@ -760,7 +760,7 @@ namespace DradaLia
 
                         chart2.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                        iTextSharp.text.Image spectrum2 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                        iTextSharp.text.Image spectrum2 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         spectrum2.Alignment = Element.ALIGN_CENTER;
                         spectrum2.ScalePercent(50f);
                         document.Add(spectrum2);
@@ -831,7 +831,7 @@ namespace DradaLia
 
                         chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                        iTextSharp.text.Image cal_spectrum1 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                        iTextSharp.text.Image cal_spectrum1 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         cal_spectrum1.Alignment = Element.ALIGN_CENTER;
                         cal_spectrum1.ScalePercent(50f);
                         document.Add(cal_spectrum1);
@@ -865,7 +865,7 @@ namespace DradaLia
 
                             chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                            iTextSharp.text.Image cal_spectrum2 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                            iTextSharp.text.Image cal_spectrum2 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                             cal_spectrum2.Alignment = Element.ALIGN_CENTER;
                             cal_spectrum2.ScalePercent(50f);
                             document.Add(cal_spectrum2);
@@ -957,7 +957,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum1_img.ScalePercent(50f);
                                 document.Add(trans_spectrum1_img);
@@ -982,7 +982,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum2_img.ScalePercent(50f);
                                 document.Add(trans_spectrum2_img);
@@ -1008,7 +1008,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum1_img.ScalePercent(50f);
                                 document.Add(isol_spectrum1_img);
@@ -1033,7 +1033,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum2_img.ScalePercent(50f);
                                 document.Add(isol_spectrum2_img);
@@ -1062,7 +1062,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum1_img.ScalePercent(50f);
                                 document.Add(lim_spectrum1_img);
@@ -1088,7 +1088,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum2_img.ScalePercent(50f);
                                 document.Add(lim_spectrum2_img);
@@ -1145,7 +1145,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum1_img.ScalePercent(50f);
                                 document.Add(trans_spectrum1_img);
@@ -1171,7 +1171,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum1_img.ScalePercent(50f);
                                 document.Add(isol_spectrum1_img);
@@ -1197,7 +1197,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum1_img.ScalePercent(50f);
                                 document.Add(lim_spectrum1_img);
@@ -1257,7 +1257,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum1_img.ScalePercent(50f);
                                 document.Add(trans_spectrum1_img);
@@ -1282,7 +1282,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum2_img.ScalePercent(50f);
                                 document.Add(trans_spectrum2_img);
@@ -1308,7 +1308,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum1_img.ScalePercent(50f);
                                 document.Add(isol_spectrum1_img);
@@ -1333,7 +1333,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum2_img.ScalePercent(50f);
                                 document.Add(isol_spectrum2_img);
@@ -1362,7 +1362,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum1_img.ScalePercent(50f);
                                 document.Add(lim_spectrum1_img);
@@ -1388,7 +1388,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum2_img.ScalePercent(50f);
                                 document.Add(lim_spectrum2_img);
@@ -1443,7 +1443,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image trans_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 trans_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 trans_spectrum1_img.ScalePercent(50f);
                                 document.Add(trans_spectrum1_img);
@@ -1468,7 +1468,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image isol_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 isol_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 isol_spectrum1_img.ScalePercent(50f);
                                 document.Add(isol_spectrum1_img);
@@ -1493,7 +1493,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum1_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum1_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum1_img.ScalePercent(50f);
                                 document.Add(lim_spectrum1_img);
@@ -1519,7 +1519,7 @@ namespace DradaLia
 
                                 chart1.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance("mychart1.png");
+                                iTextSharp.text.Image lim_spectrum2_img = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                                 lim_spectrum2_img.Alignment = Element.ALIGN_CENTER;
                                 lim_spectrum2_img.ScalePercent(50f);
                                 document.Add(lim_spectrum2_img);
@@ -1603,7 +1603,7 @@ namespace DradaLia
 
                         chart2.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                        iTextSharp.text.Image amc11 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                        iTextSharp.text.Image amc11 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                         amc11.Alignment = Element.ALIGN_CENTER;
                         amc11.ScalePercent(50f);
                         document.Add(amc11);
@@ -1657,7 +1657,7 @@ namespace DradaLia
 
                             chart2.SaveImage("mychart1.png", ChartImageFormat.Png);
 
-                            iTextSharp.text.Image amc12 = iTextSharp.text.Image.GetInstance("mychart1.png");
+                            iTextSharp.text.Image amc12 = iTextSharp.text.Image.GetInstance(Path.GetFullPath("mychart1.png"));
                             amc12.Alignment = Element.ALIGN_CENTER;
                             amc12.ScalePercent(50f);
                             document.Add(amc12);
