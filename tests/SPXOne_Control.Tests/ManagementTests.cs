@@ -139,5 +139,31 @@ namespace SPXOne_Control.Tests
             Assert.Equal(16, Get<TextBox>(flash, "tb_dump").Text.Split(' ').Length);
             Close(home);
         }
+
+        [Fact]
+        public void Date_time_and_time_zone()
+        {
+            Form f = From<Form_Date_Time>(Management(out Home_Form2 home), "Btn_DateTime_Click");
+            Get<myTextBox>(f, "tb_Date").Texto = "15/06/27";
+            Get<myTextBox>(f, "tb_Time").Texto = "09:05";
+            Get<ComboBox>(f, "cb_timezone").SelectedIndex = 3;
+            Click(f, "Btn_OK_Click");
+            var d = home.miSocket.GET_DATE_TIME();
+            Assert.Equal(new[] { 15, 6, 27, 9, 5 }, new[] { d.Day, d.Mounth, d.year, d.hour, d.minute });
+            Assert.Equal("3", d.time_zone);
+            Close(home);
+        }
+
+        [Fact]
+        public void Reboot_closes_the_session_and_returns_to_discovery()
+        {
+            Form management = Management(out Home_Form2 home);
+            Click(management, "Btn_Reboot_Click");
+            Pump(() => false, 300);
+            Assert.False(home.Visible);
+            Assert.NotNull(Application.OpenForms.OfType<Device_Discovery>().LastOrDefault(d => d.Visible));
+            Device_Discovery.instance.frm_open = 1;
+            Device_Discovery.instance.Close();
+        }
     }
 }
