@@ -22,7 +22,7 @@ namespace SPXOne_Control.Tests
             Form_Input f = Open<Form_Input>(home, "Btn_In2_Click");
             Get<myRadioButton>(f, "rb_28dB").Checked = true;
             Ok(f);
-            Assert.Equal(2, home.miSocket.Get_Input_Configs(1).ganancia_ch1);
+            Assert.Equal(2, Check().Get_Input_Configs(1).ganancia_ch1);
             Assert.True(home.timer1.Enabled);
             Close(home);
         }
@@ -31,11 +31,11 @@ namespace SPXOne_Control.Tests
         public void Mic_input_mic2_enable()
         {
             Home_Form2 home = Home();
-            int before = home.miSocket.GET_Micros("").Mic2_Enabled;
+            int before = Check().GET_Micros("").Mic2_Enabled;
             Form_MicInput f = Open<Form_MicInput>(home, "Btn_Mic_Input_Click");
             Get<myCheckBox>(f, "cb_mic2").Checked = before == 0;
             Ok(f);
-            Assert.Equal(before == 0 ? 1 : 0, home.miSocket.GET_Micros("").Mic2_Enabled);
+            Assert.Equal(before == 0 ? 1 : 0, Check().GET_Micros("").Mic2_Enabled);
             home.miSocket.SEND_MIC_CONFIG(before);
             Close(home);
         }
@@ -51,7 +51,7 @@ namespace SPXOne_Control.Tests
             Leave(level);
             Get<myCheckBox>(f, "cb_enable").Checked = true;
             Ok(f);
-            int[] geq = home.miSocket.GET_Graphic_EQ(1);
+            int[] geq = Check().GET_Graphic_EQ(1);
             Assert.Equal(1, geq[0]);
             Assert.Equal(5, geq[31]);
             home.miSocket.SEND_Graphic_EQ(1, 0, new int[31]);
@@ -68,7 +68,7 @@ namespace SPXOne_Control.Tests
             level.Texto = "-3";
             Leave(level);
             Ok(f);
-            Assert.Equal(-3, home.miSocket.GET_MIC_ADJ(1)[1]);
+            Assert.Equal(-3, Check().GET_MIC_ADJ(1)[1]);
             home.miSocket.SET_MIC_ADJ(1, new int[27]);
             Close(home);
         }
@@ -80,7 +80,7 @@ namespace SPXOne_Control.Tests
             Form Output = Open<Form_Output>(home, "Btn_Out2_Click");
             Get<myRadioButton>(Output, "rb_14dB").Checked = true;
             Click(Output, "Btn_OK_Click");
-            Assert.Equal(0, home.miSocket.Get_Output_Configs(1).ganancia_ch1);
+            Assert.Equal(0, Check().Get_Output_Configs(1).ganancia_ch1);
             Assert.True(home.timer1.Enabled);
             Close(home);
         }
@@ -92,7 +92,7 @@ namespace SPXOne_Control.Tests
             Form f = Open<Form_AudioInput>(home, "Btn_Audio_Input_Click");
             Get<myRadioButton>(f, "rb_digital").Checked = true;
             Click(f, "btn_OK_Click");
-            Assert.Equal(1, home.miSocket.Get_Input_Channels().tipo_ch1);
+            Assert.Equal(1, Check().Get_Input_Channels().tipo_ch1);
             home.miSocket.SEND_Input_Channels(0, 1);
             Close(home);
         }
@@ -101,11 +101,11 @@ namespace SPXOne_Control.Tests
         public void Audio_output_mono()
         {
             Home_Form2 home = Home();
-            int before = home.miSocket.Get_Output_Channels().mono_out;
+            int before = Check().Get_Output_Channels().mono_out;
             Form f = Open<Form_AudioOutput>(home, "Btn_Audio_Out_Click");
             Get<myCheckBox>(f, "cb_monoout").Checked = before == 0;
             Click(f, "OK_Click");
-            Assert.Equal(before == 0 ? 1 : 0, home.miSocket.Get_Output_Channels().mono_out);
+            Assert.Equal(before == 0 ? 1 : 0, Check().Get_Output_Channels().mono_out);
             home.miSocket.SEND_Output_Channels(0, before);
             Close(home);
         }
@@ -118,7 +118,7 @@ namespace SPXOne_Control.Tests
             Pump(() => Get<myTextBox>(f, "tb_Name").Enabled, 3000);
             Get<myTextBox>(f, "tb_Name").Texto = "STAGE MIC";
             Click(f, "Bonton_OK_Click");
-            Assert.Equal("STAGE MIC", home.miSocket.GET_MIC_DATA(0).nombre);
+            Assert.Equal("STAGE MIC", Check().GET_MIC_DATA(0).nombre);
             Close(home);
         }
     }

@@ -42,13 +42,13 @@ namespace SPXOne_Control.Tests
             Form calibration = Open<Form_Calibration>(home, "myButton_CAL_Click");
             msg_box_cal box = Calibrate(calibration);
             Assert.Equal("Done!", Get<Label>(box, "lb_msg").Text);
-            Assert.Equal(1, home.miSocket.GET_CALIBRATION_PARAMS().calibrated);
+            Assert.Equal(1, Check().GET_CALIBRATION_PARAMS().calibrated);
             Click(box, "btn_OK_Click");
             Click(calibration, "BtnView_Click");
             Pump(() => false, 600);
             Form_Calibration_View view = Application.OpenForms.OfType<Form_Calibration_View>().Last();
             int[] shown = Get<int[]>(Get<myNiveles>(view, "chart1"), "valores");
-            Assert.Equal(home.miSocket.Get_Calibration_View(0).EQ.Take(21), shown);
+            Assert.Equal(Check().Get_Calibration_View(0).EQ.Take(21), shown);
             Ok(view);
             Assert.True(home.timer1.Enabled);
             Close(home);
@@ -81,7 +81,7 @@ namespace SPXOne_Control.Tests
             Click(box, "btn_start_Click");
             Pump(() => Get<Label>(box, "lb_msg").Text == "Done!", 60000);
             Assert.Equal("Done!", Get<Label>(box, "lb_msg").Text);
-            Assert.Equal(92, home.miSocket.GET_LIMITER_PARAMS().max_level_room1);
+            Assert.Equal(92, Check().GET_LIMITER_PARAMS().max_level_room1);
             Click(box, "btn_OK_Click");
             Close(home);
         }
@@ -94,19 +94,19 @@ namespace SPXOne_Control.Tests
             Click(limiter, "Btn_Isolation_room2_Click");
             Pump(() => false, 600);
             Form_Limiter_Isolation f = Application.OpenForms.OfType<Form_Limiter_Isolation>().Last();
-            int[] defaults = home.miSocket.GET_ROOM_ISOLATION(1).Take(21).ToArray();
+            int[] defaults = Check().GET_ROOM_ISOLATION(1).Take(21).ToArray();
             Get<myNumericUpDown>(f, "num_band").Texto = "3";
             myNumericUpDown level = Get<myNumericUpDown>(f, "num_level");
             level.Texto = (defaults[2] + 7).ToString();
             Leave(level);
             Ok(f);
-            Assert.Equal(defaults[2] + 7, home.miSocket.GET_ROOM_ISOLATION(1)[2]);
+            Assert.Equal(defaults[2] + 7, Check().GET_ROOM_ISOLATION(1)[2]);
             Assert.True(Form_Limiter.instance.timer_to_get.Enabled);
             Click(limiter, "Btn_Isolation_room2_Click");
             Pump(() => false, 600);
             f = Application.OpenForms.OfType<Form_Limiter_Isolation>().Last();
             Click(f, "Btn_Default_Click");
-            Assert.Equal(defaults, home.miSocket.GET_ROOM_ISOLATION(1).Take(21));
+            Assert.Equal(defaults, Check().GET_ROOM_ISOLATION(1).Take(21));
             Ok(f);
             Close(home);
         }

@@ -126,6 +126,15 @@ namespace SPXOne_Control.Tests
             return s.Send_Login("127.0.0.1", Options.Port, "TEST", password) ? s : null;
         }
 
+        static mySocket check;
+        /// <summary>The session the tests read the device through: Home's own socket is shared with its keep-alive worker, whose replies can cross a read.</summary>
+        public static mySocket Check()
+        {
+            if (check == null || check.error_ocurrido)
+                check = Session(Options.Password);
+            return check;
+        }
+
         /// <summary>Closes Home without its "are you sure" and with its timers off.</summary>
         public static void Close(Home_Form2 home)
         {

@@ -24,7 +24,7 @@ namespace SPXOne_Control.Tests
             Get<myRadioButton>(link, "rb_wifi").Checked = true;
             Get<myTextBox>(link, "tb_Port").Texto = "7001";
             Click(link, "Btn_Ok_Click");
-            var l = home.miSocket.GET_LINK();
+            var l = Check().GET_LINK();
             Assert.Equal(1, l.type);
             Assert.Equal(7001, l.port);
 
@@ -38,8 +38,8 @@ namespace SPXOne_Control.Tests
             Get<myTextBox>(wifi, "tb_ssid").Texto = "VENUE";
             Get<myTextBox>(wifi, "tb_pass").Texto = "s3cret";
             Ok(wifi);
-            Assert.Equal("VENUE", home.miSocket.GET_LINK_WIFI_ACCESS().ssid);
-            Assert.Equal("s3cret", home.miSocket.GET_LINK_WIFI_ACCESS().pass);
+            Assert.Equal("VENUE", Check().GET_LINK_WIFI_ACCESS().ssid);
+            Assert.Equal("s3cret", Check().GET_LINK_WIFI_ACCESS().pass);
             Assert.True(Form_Link.instance.timer1.Enabled);
             Click(link, "Btn_Ok_Click");
             Close(home);

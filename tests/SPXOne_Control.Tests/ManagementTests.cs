@@ -34,7 +34,7 @@ namespace SPXOne_Control.Tests
             Form f = From<Form_Device_Data>(Management(out Home_Form2 home), "Btn_DeviceData_Click");
             Get<myTextBox>(f, "tb_City").Texto = "LEEDS";
             Click(f, "Btn_OK_Click");
-            Assert.Equal("LEEDS", home.miSocket.GET_DEVICE_DATA().City);
+            Assert.Equal("LEEDS", Check().GET_DEVICE_DATA().City);
             Close(home);
         }
 
@@ -58,7 +58,7 @@ namespace SPXOne_Control.Tests
             Assert.Equal(4, Messages.Skip(shown).Distinct().Count());
             change("1234", "5678", "5678");
             Assert.NotNull(Session("5678"));
-            home.miSocket.SET_NEW_PASSWORD("5678", "1234", "1234");
+            Session("5678").SET_NEW_PASSWORD("5678", "1234", "1234");
             Close(home);
         }
 
@@ -70,7 +70,7 @@ namespace SPXOne_Control.Tests
             Get<myTextBox>(f, "tb_date").Texto = "01/03/30";
             Get<myTextBox>(f, "tb_time").Texto = "12:00";
             Ok(f);
-            Assert.Equal((int)(new DateTime(2030, 3, 1, 12, 0, 0) - new DateTime(1970, 1, 1)).TotalSeconds, home.miSocket.GET_RESERVED_DATE());
+            Assert.Equal((int)(new DateTime(2030, 3, 1, 12, 0, 0) - new DateTime(1970, 1, 1)).TotalSeconds, Check().GET_RESERVED_DATE());
             Assert.NotEmpty(Application.OpenForms.OfType<Form_Management>());
             Close(home);
         }
@@ -85,7 +85,7 @@ namespace SPXOne_Control.Tests
             Assert.True(new FileInfo(SaveAs).Length > 100);
             home.miSocket.SET_PRESETS("3");
             Click(f, "Btn_RestoreSettings_Click");
-            Assert.Equal(0, home.miSocket.GET_PRESETS());
+            Assert.Equal(0, Check().GET_PRESETS());
             SaveAs = null;
             Close(home);
         }
@@ -128,7 +128,7 @@ namespace SPXOne_Control.Tests
             Get<myTextBox>(sn, "tb_Mic1_SN").Texto = "E1022611001";
             Get<myTextBox>(sn, "tb_Mic2_SN").Texto = "E9999999999";
             Click(sn, "Btn_OK_Click");
-            Assert.Equal("E9999999999", home.miSocket.GET_MIC_DATA(1).serial);
+            Assert.Equal("E9999999999", Check().GET_MIC_DATA(1).serial);
             management = new Form_Management { miSocket = home.miSocket };
             management.Show();
             Form diagnostic = From<Form_diagnostic>(management, "bt_diagnostic_Click");
@@ -148,7 +148,7 @@ namespace SPXOne_Control.Tests
             Get<myTextBox>(f, "tb_Time").Texto = "09:05";
             Get<ComboBox>(f, "cb_timezone").SelectedIndex = 3;
             Click(f, "Btn_OK_Click");
-            var d = home.miSocket.GET_DATE_TIME();
+            var d = Check().GET_DATE_TIME();
             Assert.Equal(new[] { 15, 6, 27, 9, 5 }, new[] { d.Day, d.Mounth, d.year, d.hour, d.minute });
             Assert.Equal("3", d.time_zone);
             Close(home);

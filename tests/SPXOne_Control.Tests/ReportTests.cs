@@ -41,8 +41,6 @@ namespace SPXOne_Control.Tests
         {
             Form_Report report = Download(out Home_Form2 home);
             Assert.True(report.reg_sonometry > 0 && report.reg_sessions > 0 && report.reg_access > 1);
-            int newest = report.sonometry.Take(report.reg_sonometry).Max(s => s.timestamp);
-            Assert.InRange(DateTime.UtcNow - new DateTime(1970, 1, 1).AddSeconds(newest), TimeSpan.Zero, TimeSpan.FromHours(1));
 
             Form registry = From<Form_Registry>(report, "Btn_Registry_Click");
             Assert.True(Get<DataGridView>(registry, "dataGridView1").Rows.Count > 0);

@@ -44,7 +44,7 @@ namespace SPXOne_Control.Tests
             Form f = Page<Form_ScheduleControl>("Btn_Schedule_Click", out Home_Form2 home);
             Get<myRadioButton>(f, "rb_on").Checked = true;
             Click(f, "Btn_OK_click");
-            Assert.Equal(1, home.miSocket.GET_SCHEDULER_CONTROL());
+            Assert.Equal(1, Check().GET_SCHEDULER_CONTROL());
             home.miSocket.SET_SCHEDULER_CONTROL(0);
             Close(home);
         }
@@ -59,7 +59,7 @@ namespace SPXOne_Control.Tests
             int shown = Messages.Count;
             Ok(f);
             Assert.Equal(shown + 1, Messages.Count);
-            Assert.NotEqual("25", home.miSocket.GET_WEEKDAY_EXT()[2].Hora_dia);
+            Assert.NotEqual("25", Check().GET_WEEKDAY_EXT()[2].Hora_dia);
             grid.Rows[2].Cells[1].Value = "09:45";
             grid.Rows[2].Cells[2].Value = "3";
             Ok(f);
@@ -69,7 +69,7 @@ namespace SPXOne_Control.Tests
 
         static void Day_start(Home_Form2 home, int day, string hour, string minute, int inc)
         {
-            var w = home.miSocket.GET_WEEKDAY_EXT()[day];
+            var w = Check().GET_WEEKDAY_EXT()[day];
             Assert.Equal(hour, w.Hora_dia.TrimStart('0').PadLeft(1, '0'));
             Assert.Equal(minute, w.Minuto_dia);
             Assert.Equal(inc, w.INC_Day);
@@ -81,8 +81,8 @@ namespace SPXOne_Control.Tests
             Form schedule = Page<Form_ScheduleControl>("Btn_Schedule_Click", out Home_Form2 home, "1.4.3");
             Form f = From<Form_Weekdays>(schedule, "Btn_Weekdays_Click");
             Type(f, "tb_Day_Monday", "08:30");
-            Assert.Equal(8, int.Parse(home.miSocket.GET_WEEKDAY()[0].Hora_dia));
-            Assert.Equal(30, int.Parse(home.miSocket.GET_WEEKDAY()[0].Minuto_dia));
+            Assert.Equal(8, int.Parse(Check().GET_WEEKDAY()[0].Hora_dia));
+            Assert.Equal(30, int.Parse(Check().GET_WEEKDAY()[0].Minuto_dia));
             Close(home);
         }
 
@@ -93,13 +93,13 @@ namespace SPXOne_Control.Tests
             Form f = From<Form_Special_Period>(schedule, "Btn_Special_Periods_Click");
             Type(f, "tb_start_P02", "10/08/27");
             Type(f, "tb_end_P02", "20/08/27");
-            var p = home.miSocket.GET_SPECIAL_PERIODS()[1];
+            var p = Check().GET_SPECIAL_PERIODS()[1];
             Assert.Equal(1, p.enable);
             Assert.Equal(new[] { 10, 8, 27, 20, 8, 27 }, new[] { p.Dia_Inicio, p.Mes_Inicio, p.Año_Inicio, p.Dia_fin, p.Mes_fin, p.Año_fin }.Select(int.Parse));
             int shown = Messages.Count;
             Type(f, "tb_end_P02", "05/08/27");
             Assert.Equal(shown + 1, Messages.Count);
-            p = home.miSocket.GET_SPECIAL_PERIODS()[1];
+            p = Check().GET_SPECIAL_PERIODS()[1];
             Assert.Equal(new[] { 10, 9, 27 }, new[] { p.Dia_fin, p.Mes_fin, p.Año_fin }.Select(int.Parse));
             Close(home);
         }
@@ -110,7 +110,7 @@ namespace SPXOne_Control.Tests
             Form schedule = Page<Form_ScheduleControl>("Btn_Schedule_Click", out Home_Form2 home);
             Form f = From<Form_Special_Days>(schedule, "Btn_Special_Days_Click");
             Type(f, "tb_date_D03", "24/12/27");
-            var d = home.miSocket.GET_SPECIAL_DAYS()[2];
+            var d = Check().GET_SPECIAL_DAYS()[2];
             Assert.Equal(1, d.Habilitacion);
             Assert.Equal(new[] { 24, 12, 27 }, new[] { d.Dia, d.Mes, d.Año }.Select(int.Parse));
             Close(home);
@@ -126,11 +126,11 @@ namespace SPXOne_Control.Tests
             Get<myRadioButton>(noise, "rb_back_enable").Checked = true;
             Get<myNumericUpDown>(noise, "tb_back_level").Texto = "50";
             Click(noise, "Btn_OK_Click");
-            Assert.Equal(1, home.miSocket.GET_BACK_NOISE_PARAMETERS().enable);
-            Assert.Equal(50, home.miSocket.GET_BACK_NOISE_PARAMETERS().level);
+            Assert.Equal(1, Check().GET_BACK_NOISE_PARAMETERS().enable);
+            Assert.Equal(50, Check().GET_BACK_NOISE_PARAMETERS().level);
             Click(f, "Btn_OK_Click");
-            Assert.Equal(3, home.miSocket.GET_LIMITATION_ALGORITH().Attack);
-            Assert.Equal(1, home.miSocket.GET_LIMITATION_ALGORITH().Correction);
+            Assert.Equal(3, Check().GET_LIMITATION_ALGORITH().Attack);
+            Assert.Equal(1, Check().GET_LIMITATION_ALGORITH().Correction);
             Close(home);
         }
 
@@ -140,7 +140,7 @@ namespace SPXOne_Control.Tests
             Form f = Page<Form_Verification>("Btn_Verification_Click", out Home_Form2 home);
             Get<myRadioButton>(f, "rb_mic1_90").Checked = true;
             Click(f, "Btn_OK_Click");
-            Assert.Equal(90, home.miSocket.GET_VERIFICATION().Noise_Mic1);
+            Assert.Equal(90, Check().GET_VERIFICATION().Noise_Mic1);
             Assert.NotNull(Application.OpenForms.OfType<Form_Settings>().LastOrDefault());
             Close(home);
         }
@@ -151,7 +151,7 @@ namespace SPXOne_Control.Tests
             Form f = Page<Form_Display_Settings>("bt_display_Click", out Home_Form2 home);
             Get<myNumericUpDown>(f, "nud_intensity").Texto = "5";
             Click(f, "Btn_OK_Click");
-            Assert.Equal(5, home.miSocket.GET_DISPLAY_SETTINGS().intensity);
+            Assert.Equal(5, Check().GET_DISPLAY_SETTINGS().intensity);
             Close(home);
         }
 
@@ -163,9 +163,9 @@ namespace SPXOne_Control.Tests
             Form incidents = From<Form_Incident_Detection>(f, "Btn_Incidents_Click");
             Get<myRadioButton>(incidents, "rb_mcd_enable").Checked = true;
             Click(incidents, "Btn_OK_Click");
-            Assert.Equal("1", home.miSocket.GET_MIC_COVERED_DETECTION().Enable);
+            Assert.Equal("1", Check().GET_MIC_COVERED_DETECTION().Enable);
             Ok(f);
-            Assert.Equal(1, home.miSocket.GET_SOUND_LEVEL_METER().Weighting);
+            Assert.Equal(1, Check().GET_SOUND_LEVEL_METER().Weighting);
             Assert.NotNull(Application.OpenForms.OfType<Form_Settings>().LastOrDefault());
             Close(home);
         }
@@ -176,7 +176,7 @@ namespace SPXOne_Control.Tests
             Form_Sound_Sessions f = Page<Form_Sound_Sessions>("Btn_SoundSession_Click", out Home_Form2 home);
             Get<myNumericUpDown>(f, "num_start").Texto = "72";
             Ok(f);
-            Assert.Equal(72, home.miSocket.GET_SOUND_SESSION().Start);
+            Assert.Equal(72, Check().GET_SOUND_SESSION().Start);
             Close(home);
         }
 
@@ -187,7 +187,7 @@ namespace SPXOne_Control.Tests
             Get<myRadioButton>(f, "rb_static").Checked = true;
             Get<myTextBox>(f, "tb_ip").Texto = "10.1.2.3";
             Ok(f);
-            var n = home.miSocket.GET_DEVICE_NETWORK();
+            var n = Check().GET_DEVICE_NETWORK();
             Assert.Equal(1, n.ip_assignment);
             Assert.Equal("10.1.2.3", n.dev_ip_address);
             home.miSocket.SET_DEVICE_NETWORK("0", n.dev_ip_address, n.dev_subnet_mask, n.dev_gateway, n.dev_dns_server1, n.dev_dns_server2);

@@ -45,7 +45,7 @@ namespace SPXOne_Control.Tests
             Get<Enhanced_Components.myRadioButton>(presets, "Rb_4").Checked = true;
             Click(presets, "OK_Click");
             Pump(() => home.timer1.Enabled, 3000);
-            Assert.Equal(3, home.miSocket.GET_PRESETS());
+            Assert.Equal(3, Check().GET_PRESETS());
             Assert.Equal("1 LIMITER + 1 MIC", Parametres.Preset);
             home.miSocket.SET_PRESETS("0");
             Close(home);
