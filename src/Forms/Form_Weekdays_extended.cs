@@ -8,24 +8,26 @@ namespace DradaLia
     /// <summary>Horario semanal extendido (FW > 1.43): inicio de día, tarde con su incremento, noche, cierre e intervalo de reducción de nivel (GET/SET_WEEKDAY_EXT).</summary>
     public partial class Form_Weekdays_extended : Form_Pagina
     {
-        private static readonly string[] dias = { "MONDAY", "TUESDAY", "WEDNESDAY", "THURSDAY", "FRIDAY", "SATURDAY", "SUNDAY" };
+        private static readonly string[] dias = { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" };
         private string leido;
 
         public Form_Weekdays_extended()
         {
             InitializeComponent();
             patron = 'D';
-            dgv_week.Columns[0].ReadOnly = true;
-            dgv_week.Columns[0].DefaultCellStyle.ForeColor = System.Drawing.Color.Gray;
             Shown += (o, e) =>
             {
                 myComunicaciones.WEEKDAYS[] w = miSocket.GET_WEEKDAY_EXT();
                 for (int d = 0; d < 7; d++)
                 {
-                    // Un día sin horario se muestra con "--:--", como en Form_Weekdays
+                    // Un día sin horario se muestra con "--:--", como en Form_Weekdays_rep_ext
                     Func<string, string, string> hora = (h, m) => w[d].enable == 0 ? "--:--" : h.PadLeft(2, '0') + ":" + m.PadLeft(2, '0');
-                    dgv_week.Rows.Add(dias[d], hora(w[d].Hora_dia, w[d].Minuto_dia), w[d].INC_Day, hora(w[d].Hora_eve, w[d].Minuto_eve), w[d].INC_Eve,
-                        hora(w[d].Hora_noche, w[d].Minuto_noche), hora(w[d].Hora_clossing, w[d].Minuto_clossing));
+                    Caja("Day", d).Texto = hora(w[d].Hora_dia, w[d].Minuto_dia);
+                    Caja("Eve", d).Texto = hora(w[d].Hora_eve, w[d].Minuto_eve);
+                    Caja("Night", d).Texto = hora(w[d].Hora_noche, w[d].Minuto_noche);
+                    Caja("Closing", d).Texto = hora(w[d].Hora_clossing, w[d].Minuto_clossing);
+                    Inc("Inc", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Day.ToString();
+                    Inc("Inc_Eve", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Eve.ToString();
                 }
                 lri_time.Texto = w[6].lvl_down_time;
                 lri_value.Texto = w[6].lvl_down_value;
@@ -33,25 +35,34 @@ namespace DradaLia
             };
         }
 
+        private Enhanced_Components.myTextBox Caja(string columna, int dia)
+        {
+            return (Enhanced_Components.myTextBox)Controls.Find("tb_" + columna + "_" + dias[dia], false)[0];
+        }
+
+        private Enhanced_Components.myNumericUpDown Inc(string columna, int dia)
+        {
+            return (Enhanced_Components.myNumericUpDown)Controls.Find("tb_" + columna + "_" + dias[dia], false)[0];
+        }
+
         /// <summary>Los 79 campos en el orden de la respuesta de GET_WEEKDAY_EXT; null si una hora no es HH:MM.</summary>
         private string Cadena()
         {
             List<string> campos = new List<string>();
-            foreach (DataGridViewRow r in dgv_week.Rows)
+            for (int d = 0; d < 7; d++)
             {
-                bool enable = !Convert.ToString(r.Cells[1].Value).Contains("--");
+                // Sin hora de inicio el día queda sin horario
+                bool enable = !Caja("Day", d).Texto.Contains("--");
                 campos.Add(enable ? "1" : "0");
-                for (int c = 1; c <= 6; c++)
+                foreach (string columna in new[] { "Day", "Inc", "Eve", "Inc_Eve", "Night", "Closing" })
                 {
-                    string v = Convert.ToString(r.Cells[c].Value).Trim();
-                    if (c == 2 || c == 4)
+                    if (columna.StartsWith("Inc"))
                     {
-                        int inc;
-                        if (!int.TryParse(v, out inc)) return null;
-                        campos.Add(enable ? inc.ToString() : "0");
+                        campos.Add(enable ? Inc(columna, d).Texto.TrimStart('+') : "0");
                         continue;
                     }
                     TimeSpan t;
+                    string v = Caja(columna, d).Texto;
                     if (!enable) { campos.Add("0"); campos.Add("0"); continue; }
                     if (v.Length != 5 || !TimeSpan.TryParse(v, out t) || t.TotalHours >= 24) return null;
                     campos.Add(t.Hours.ToString());
@@ -59,7 +70,7 @@ namespace DradaLia
                 }
             }
             campos.Add(lri_time.Texto);
-            campos.Add(lri_value.Texto);
+            campos.Add(lri_value.Texto.TrimStart('+'));
             return string.Join(",", campos);
         }
 

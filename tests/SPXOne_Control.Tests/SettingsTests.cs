@@ -54,14 +54,14 @@ namespace SPXOne_Control.Tests
         {
             Form schedule = Page<Form_ScheduleControl>("Btn_Schedule_Click", out Home_Form2 home);
             Form_Weekdays_extended f = From<Form_Weekdays_extended>(schedule, "Btn_Weekdays_Click");
-            DataGridView grid = Get<DataGridView>(f, "dgv_week");
-            grid.Rows[2].Cells[1].Value = "25:10";
+            myTextBox day = Get<myTextBox>(f, "tb_Day_Wednesday");
+            day.Texto = "25:10";
             int shown = Messages.Count;
             Ok(f);
             Assert.Equal(shown + 1, Messages.Count);
             Assert.NotEqual("25", Check().GET_WEEKDAY_EXT()[2].Hora_dia);
-            grid.Rows[2].Cells[1].Value = "09:45";
-            grid.Rows[2].Cells[2].Value = "3";
+            day.Texto = "09:45";
+            Get<myNumericUpDown>(f, "tb_Inc_Wednesday").Texto = "+3";
             Ok(f);
             Day_start(home, 2, "9", "45", 3);
             Close(home);
