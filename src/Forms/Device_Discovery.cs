@@ -120,7 +120,6 @@ namespace DradaLia
             Properties.Settings.Default.FirmwareVer = c.Device_FW;
             Properties.Settings.Default.HardwareVer = c.Device_HW;
             Properties.Settings.Default.IPAddress = c.Device_IP;
-            Properties.Settings.Default.Save();
             Parametres.Empresa_instaladora = tb_installer.Texto;
             int p = session.GET_PRESETS();
             Parametres.Preset = p >= 0 && p < presets.Length ? presets[p] : "";
