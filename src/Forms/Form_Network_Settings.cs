@@ -7,14 +7,16 @@ namespace DradaLia
     public partial class Form_Network_Settings : Form_Pagina
     {
         private myComunicaciones.DEVICE_NETWORK leido;
+        private readonly Control[] cajas;
 
         public Form_Network_Settings()
         {
             InitializeComponent();
             patron = 'C';
-            foreach (Control c in new Control[] { tb_ip, tb_mask, tb_gateway, tb_dns1, tb_dns2 })
+            cajas = new Control[] { tb_ip, tb_mask, tb_gateway, tb_dns1, tb_dns2 };
+            foreach (Control c in cajas)
                 IpTextBoxHelper.Attach(c);
-            rb_static.CheckedChanged += (o, e) => { foreach (Control c in new Control[] { tb_ip, tb_mask, tb_gateway, tb_dns1, tb_dns2 }) c.Enabled = rb_static.Checked; };
+            rb_static.CheckedChanged += (o, e) => Habilitar();
             Shown += (o, e) =>
             {
                 leido = miSocket.GET_DEVICE_NETWORK();
@@ -28,13 +30,20 @@ namespace DradaLia
                     + "\nGATEWAY  " + leido.cur_gateway + "\nDNS 1  " + leido.cur_dns_server1 + "\nDNS 2  " + leido.cur_dns_server2;
                 rb_dhcp.Checked = leido.ip_assignment == 0;
                 rb_static.Checked = leido.ip_assignment != 0;
+                Habilitar();
                 tb_ip.Texto = leido.dev_ip_address;
                 tb_mask.Texto = leido.dev_subnet_mask;
                 tb_gateway.Texto = leido.dev_gateway;
                 tb_dns1.Texto = leido.dev_dns_server1;
                 tb_dns2.Texto = leido.dev_dns_server2;
-                rb_static.Checked = !rb_static.Checked; rb_static.Checked = leido.ip_assignment != 0;
             };
+        }
+
+        /// <summary>Las direcciones solo se escriben con IP fija.</summary>
+        private void Habilitar()
+        {
+            foreach (Control c in cajas)
+                c.Enabled = rb_static.Checked;
         }
 
         protected override void Aceptar()

@@ -162,8 +162,9 @@ namespace DradaLia
             num_band.Maxim_Value = valores.Length;
             num_band.Texto = "1";
             num_band.Push_Down_Event += (o, e) => mostrar();
-            num_level.Push_Down_Event += (o, e) => { valores[banda()] = (int)double.Parse(num_level.Texto, System.Globalization.CultureInfo.InvariantCulture); pintar(); };
-            num_level.Leave += (o, e) => { valores[banda()] = (int)double.Parse(num_level.Texto, System.Globalization.CultureInfo.InvariantCulture); pintar(); };
+            EventHandler guardar = (o, e) => { valores[banda()] = (int)double.Parse(num_level.Texto, System.Globalization.CultureInfo.InvariantCulture); pintar(); };
+            num_level.Push_Down_Event += guardar;
+            num_level.Leave += guardar;
             mostrar();
             pintar();
         }

@@ -2,6 +2,7 @@ using DradaLia.src.Custom_Components;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Enhanced_Components;
 
 namespace DradaLia
 {
@@ -22,12 +23,12 @@ namespace DradaLia
                 {
                     // Un día sin horario se muestra con "--:--", como en Form_Weekdays_rep_ext
                     Func<string, string, string> hora = (h, m) => w[d].enable == 0 ? "--:--" : h.PadLeft(2, '0') + ":" + m.PadLeft(2, '0');
-                    Caja("Day", d).Texto = hora(w[d].Hora_dia, w[d].Minuto_dia);
-                    Caja("Eve", d).Texto = hora(w[d].Hora_eve, w[d].Minuto_eve);
-                    Caja("Night", d).Texto = hora(w[d].Hora_noche, w[d].Minuto_noche);
-                    Caja("Closing", d).Texto = hora(w[d].Hora_clossing, w[d].Minuto_clossing);
-                    Inc("Inc", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Day.ToString();
-                    Inc("Inc_Eve", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Eve.ToString();
+                    Caja<myTextBox>("Day", d).Texto = hora(w[d].Hora_dia, w[d].Minuto_dia);
+                    Caja<myTextBox>("Eve", d).Texto = hora(w[d].Hora_eve, w[d].Minuto_eve);
+                    Caja<myTextBox>("Night", d).Texto = hora(w[d].Hora_noche, w[d].Minuto_noche);
+                    Caja<myTextBox>("Closing", d).Texto = hora(w[d].Hora_clossing, w[d].Minuto_clossing);
+                    Caja<myNumericUpDown>("Inc", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Day.ToString();
+                    Caja<myNumericUpDown>("Inc_Eve", d).Texto = w[d].enable == 0 ? "0" : w[d].INC_Eve.ToString();
                 }
                 lri_time.Texto = w[6].lvl_down_time;
                 lri_value.Texto = w[6].lvl_down_value;
@@ -35,14 +36,10 @@ namespace DradaLia
             };
         }
 
-        private Enhanced_Components.myTextBox Caja(string columna, int dia)
+        /// <summary>La caja de una columna (Day, Inc, Eve, Inc_Eve, Night, Closing) y un día.</summary>
+        private T Caja<T>(string columna, int dia) where T : Control
         {
-            return (Enhanced_Components.myTextBox)Controls.Find("tb_" + columna + "_" + dias[dia], false)[0];
-        }
-
-        private Enhanced_Components.myNumericUpDown Inc(string columna, int dia)
-        {
-            return (Enhanced_Components.myNumericUpDown)Controls.Find("tb_" + columna + "_" + dias[dia], false)[0];
+            return (T)Controls.Find("tb_" + columna + "_" + dias[dia], false)[0];
         }
 
         /// <summary>Los 79 campos en el orden de la respuesta de GET_WEEKDAY_EXT; null si una hora no es HH:MM.</summary>
@@ -52,17 +49,17 @@ namespace DradaLia
             for (int d = 0; d < 7; d++)
             {
                 // Sin hora de inicio el día queda sin horario
-                bool enable = !Caja("Day", d).Texto.Contains("--");
+                bool enable = !Caja<myTextBox>("Day", d).Texto.Contains("--");
                 campos.Add(enable ? "1" : "0");
                 foreach (string columna in new[] { "Day", "Inc", "Eve", "Inc_Eve", "Night", "Closing" })
                 {
                     if (columna.StartsWith("Inc"))
                     {
-                        campos.Add(enable ? Inc(columna, d).Texto.TrimStart('+') : "0");
+                        campos.Add(enable ? Caja<myNumericUpDown>(columna, d).Texto.TrimStart('+') : "0");
                         continue;
                     }
                     TimeSpan t;
-                    string v = Caja(columna, d).Texto;
+                    string v = Caja<myTextBox>(columna, d).Texto;
                     if (!enable) { campos.Add("0"); campos.Add("0"); continue; }
                     if (v.Length != 5 || !TimeSpan.TryParse(v, out t) || t.TotalHours >= 24) return null;
                     campos.Add(t.Hours.ToString());

@@ -10,17 +10,11 @@ namespace SPXOne_Control.Tests
     /// <summary>The polling screens from Home show what the device sends, tick after tick, and give Home its timer back.</summary>
     public class AnalysisTests
     {
-        static Home_Form2 Home()
-        {
-            Login("NORTHWIND AUDIO LTD", "1234");
-            return Home_Form2.instance;
-        }
-
         [Fact]
         public void Input_RTA_bars_follow_the_device()
         {
             Home_Form2 home = Home();
-            Form_Real_Time_Analizer f = Open<Form_Real_Time_Analizer>(home, "myButton_IN1_RTA_Click");
+            Form_Real_Time_Analizer f = From<Form_Real_Time_Analizer>(home, "myButton_IN1_RTA_Click");
             Pump(() => Get<myAnalizer>(f, "myAnalizer1").Barras.Length == 31, 3000);
             double[] first = Get<myAnalizer>(f, "myAnalizer1").Barras;
             Assert.Equal(21, first.Count(b => !double.IsNaN(b)));
@@ -37,7 +31,7 @@ namespace SPXOne_Control.Tests
         public void Mic_RTA_level_and_27_bands()
         {
             Home_Form2 home = Home();
-            Form_RTA_MIC f = Open<Form_RTA_MIC>(home, "Btn_MIC1_RTA_Click");
+            Form_RTA_MIC f = From<Form_RTA_MIC>(home, "Btn_MIC1_RTA_Click");
             Pump(() => Get<Label>(f, "lb_level_v").Text != "", 3000);
             Assert.Matches(new Regex(@"^\d+\.\d$"), Get<Label>(f, "lb_level_v").Text);
             Assert.Equal(27, Get<myAnalizer>(f, "myAnalizer1").Barras.Count(b => !double.IsNaN(b)));
@@ -50,7 +44,7 @@ namespace SPXOne_Control.Tests
         public void View_mode_levels_and_device_clock()
         {
             Home_Form2 home = Home();
-            Form_View_Menu f = Open<Form_View_Menu>(home, "Btn_View_Mode_Click");
+            Form_View_Menu f = From<Form_View_Menu>(home, "Btn_View_Mode_Click");
             Pump(() => Get<Label>(f, "lb_clock").Text != "", 3000);
             string clock = Get<Label>(f, "lb_clock").Text;
             Assert.Matches(new Regex(@"^\d\d:\d\d:\d\d$"), clock);

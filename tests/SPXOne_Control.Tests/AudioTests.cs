@@ -9,17 +9,11 @@ namespace SPXOne_Control.Tests
     /// <summary>Each audio screen from Home: a change made in it is what the device then holds, and Home gets its timer back.</summary>
     public class AudioTests
     {
-        static Home_Form2 Home()
-        {
-            Login("NORTHWIND AUDIO LTD", "1234");
-            return Home_Form2.instance;
-        }
-
         [Fact]
         public void Input_gain()
         {
             Home_Form2 home = Home();
-            Form_Input f = Open<Form_Input>(home, "Btn_In2_Click");
+            Form_Input f = From<Form_Input>(home, "Btn_In2_Click");
             Get<myRadioButton>(f, "rb_28dB").Checked = true;
             Ok(f);
             Assert.Equal(2, Check().Get_Input_Configs(1).ganancia_ch1);
@@ -32,7 +26,7 @@ namespace SPXOne_Control.Tests
         {
             Home_Form2 home = Home();
             int before = Check().GET_Micros("").Mic2_Enabled;
-            Form_MicInput f = Open<Form_MicInput>(home, "Btn_Mic_Input_Click");
+            Form_MicInput f = From<Form_MicInput>(home, "Btn_Mic_Input_Click");
             Get<myCheckBox>(f, "cb_mic2").Checked = before == 0;
             Ok(f);
             Assert.Equal(before == 0 ? 1 : 0, Check().GET_Micros("").Mic2_Enabled);
@@ -44,7 +38,7 @@ namespace SPXOne_Control.Tests
         public void Graphic_EQ_band_and_switch()
         {
             Home_Form2 home = Home();
-            Form_Graphic_EQ f = Open<Form_Graphic_EQ>(home, "myButton_IN2_GEQ_Click");
+            Form_Graphic_EQ f = From<Form_Graphic_EQ>(home, "myButton_IN2_GEQ_Click");
             Get<myNumericUpDown>(f, "num_band").Texto = "31";
             myNumericUpDown level = Get<myNumericUpDown>(f, "num_level");
             level.Texto = "+5";
@@ -62,7 +56,7 @@ namespace SPXOne_Control.Tests
         public void Mic_adjust_band()
         {
             Home_Form2 home = Home();
-            Form_Calibration_MIC f = Open<Form_Calibration_MIC>(home, "Btn_MIC2_CAL_Click");
+            Form_Calibration_MIC f = From<Form_Calibration_MIC>(home, "Btn_MIC2_CAL_Click");
             Get<myNumericUpDown>(f, "num_band").Texto = "2";
             myNumericUpDown level = Get<myNumericUpDown>(f, "num_level");
             level.Texto = "-3";
@@ -77,7 +71,7 @@ namespace SPXOne_Control.Tests
         public void Output_gain()
         {
             Home_Form2 home = Home();
-            Form Output = Open<Form_Output>(home, "Btn_Out2_Click");
+            Form Output = From<Form_Output>(home, "Btn_Out2_Click");
             Get<myRadioButton>(Output, "rb_14dB").Checked = true;
             Click(Output, "Btn_OK_Click");
             Assert.Equal(0, Check().Get_Output_Configs(1).ganancia_ch1);
@@ -89,7 +83,7 @@ namespace SPXOne_Control.Tests
         public void Audio_input_type()
         {
             Home_Form2 home = Home();
-            Form f = Open<Form_AudioInput>(home, "Btn_Audio_Input_Click");
+            Form f = From<Form_AudioInput>(home, "Btn_Audio_Input_Click");
             Get<myRadioButton>(f, "rb_digital").Checked = true;
             Click(f, "btn_OK_Click");
             Assert.Equal(1, Check().Get_Input_Channels().tipo_ch1);
@@ -102,7 +96,7 @@ namespace SPXOne_Control.Tests
         {
             Home_Form2 home = Home();
             int before = Check().Get_Output_Channels().mono_out;
-            Form f = Open<Form_AudioOutput>(home, "Btn_Audio_Out_Click");
+            Form f = From<Form_AudioOutput>(home, "Btn_Audio_Out_Click");
             Get<myCheckBox>(f, "cb_monoout").Checked = before == 0;
             Click(f, "OK_Click");
             Assert.Equal(before == 0 ? 1 : 0, Check().Get_Output_Channels().mono_out);
@@ -114,7 +108,7 @@ namespace SPXOne_Control.Tests
         public void Mic_parameters_name()
         {
             Home_Form2 home = Home();
-            Form f = Open<Form_MicParameters>(home, "Btn_Mic1_Click");
+            Form f = From<Form_MicParameters>(home, "Btn_Mic1_Click");
             Pump(() => Get<myTextBox>(f, "tb_Name").Enabled, 3000);
             Get<myTextBox>(f, "tb_Name").Texto = "STAGE MIC";
             Click(f, "Bonton_OK_Click");

@@ -10,15 +10,6 @@ namespace SPXOne_Control.Tests
     /// <summary>Calibration and limitation runs from Home against the stand-in, and the room isolation editor.</summary>
     public class CalibrationTests
     {
-        static Home_Form2 Home(string firmware = "1.5.3")
-        {
-            StartDevice();
-            Options.Firmware = firmware;
-            Login("NORTHWIND AUDIO LTD", "1234");
-            Options.Firmware = "1.5.3";
-            return Home_Form2.instance;
-        }
-
         /// <summary>Form_Calibration's START, then the run box's start; returns the run box when it has ended.</summary>
         static msg_box_cal Calibrate(Form calibration, bool stop = false)
         {
@@ -39,7 +30,7 @@ namespace SPXOne_Control.Tests
         public void Calibration_run_ends_calibrated_and_its_view_shows_the_stored_curve()
         {
             Home_Form2 home = Home();
-            Form calibration = Open<Form_Calibration>(home, "myButton_CAL_Click");
+            Form calibration = From<Form_Calibration>(home, "myButton_CAL_Click");
             msg_box_cal box = Calibrate(calibration);
             Assert.Equal("Done!", Get<Label>(box, "lb_msg").Text);
             Assert.Equal(1, Check().GET_CALIBRATION_PARAMS().calibrated);
@@ -58,7 +49,7 @@ namespace SPXOne_Control.Tests
         public void Calibration_cancelled_and_in_a_noisy_room()
         {
             Home_Form2 home = Home();
-            Form calibration = Open<Form_Calibration>(home, "myButton_CAL_Click");
+            Form calibration = From<Form_Calibration>(home, "myButton_CAL_Click");
             msg_box_cal box = Calibrate(calibration, stop: true);
             Assert.Equal("Calibration canceled", Get<Label>(box, "lb_msg").Text);
             Click(box, "btn_OK_Click");
@@ -74,7 +65,7 @@ namespace SPXOne_Control.Tests
         public void Limitation_run_ends_with_the_limiter_values()
         {
             Home_Form2 home = Home("1.4.9");
-            Form limiter = Open<Form_Limiter>(home, "myButton_LMT_Click");
+            Form limiter = From<Form_Limiter>(home, "myButton_LMT_Click");
             Get<myNumericUpDown>(limiter, "up_room1").Texto = "92";
             Click(limiter, "Btn_Start_Click");
             msg_box_lim box = Application.OpenForms.OfType<msg_box_lim>().Last();
@@ -90,7 +81,7 @@ namespace SPXOne_Control.Tests
         public void Room_isolation_change_and_default()
         {
             Home_Form2 home = Home();
-            Form limiter = Open<Form_Limiter>(home, "myButton_LMT_Click");
+            Form limiter = From<Form_Limiter>(home, "myButton_LMT_Click");
             Click(limiter, "Btn_Isolation_room2_Click");
             Pump(() => false, 600);
             Form_Limiter_Isolation f = Application.OpenForms.OfType<Form_Limiter_Isolation>().Last();

@@ -98,10 +98,20 @@ namespace SPXOne_Control.Tests
             return discovery;
         }
 
-        /// <summary>A Home button's handler, and the screen it opened once it has read the device.</summary>
-        public static T Open<T>(Home_Form2 home, string handler) where T : Form
+        /// <summary>Logs in with the stand-in reporting this firmware, and returns the Home it opened.</summary>
+        public static Home_Form2 Home(string firmware = "1.5.3")
         {
-            Click(home, handler);
+            StartDevice();
+            Options.Firmware = firmware;
+            Login("NORTHWIND AUDIO LTD", "1234");
+            Options.Firmware = "1.5.3";
+            return Home_Form2.instance;
+        }
+
+        /// <summary>A button's handler on a screen, and the screen it opened once it has read the device.</summary>
+        public static T From<T>(Form parent, string handler) where T : Form
+        {
+            Click(parent, handler);
             Pump(() => false, 600);
             return Application.OpenForms.OfType<T>().Last();
         }

@@ -10,17 +10,11 @@ namespace SPXOne_Control.Tests
     /// <summary>Home's LINK button: Form_Link and its Wi-Fi access for a "1" serial, the activation gate for a "2" serial.</summary>
     public class LinkTests
     {
-        static Home_Form2 Home()
-        {
-            Login("NORTHWIND AUDIO LTD", "1234");
-            return Home_Form2.instance;
-        }
-
         [Fact]
         public void Link_settings_and_wifi_access()
         {
             Home_Form2 home = Home();
-            Form link = Open<Form_Link>(home, "myButton_LINK_Click");
+            Form link = From<Form_Link>(home, "myButton_LINK_Click");
             Get<myRadioButton>(link, "rb_wifi").Checked = true;
             Get<myTextBox>(link, "tb_Port").Texto = "7001";
             Click(link, "Btn_Ok_Click");
@@ -29,7 +23,7 @@ namespace SPXOne_Control.Tests
             Assert.Equal(7001, l.port);
 
             Pump(() => !home.backgroundWorker1.IsBusy, 3000);
-            link = Open<Form_Link>(home, "myButton_LINK_Click");
+            link = From<Form_Link>(home, "myButton_LINK_Click");
             Assert.True(Get<Control>(link, "btn_wifi_access").Visible);
             Click(link, "btn_wifi_access_Click");
             Pump(() => false, 600);
@@ -51,7 +45,7 @@ namespace SPXOne_Control.Tests
             Home_Form2 home = Home();
             home.serial_num = "SPX21234001";
             int links = Application.OpenForms.OfType<Form_Link>().Count();
-            pass gate = Open<pass>(home, "myButton_LINK_Click");
+            pass gate = From<pass>(home, "myButton_LINK_Click");
             Get<myTextBox>(gate, "tb_key").Texto = "ANY-KEY-1234";
             int shown = Messages.Count;
             Ok(gate);

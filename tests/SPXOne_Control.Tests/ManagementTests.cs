@@ -15,17 +15,9 @@ namespace SPXOne_Control.Tests
     {
         static Form Management(out Home_Form2 home)
         {
-            Login("NORTHWIND AUDIO LTD", "1234");
-            home = Home_Form2.instance;
-            Form settings = Open<Form_Settings>(home, "Btn_Settings_Click");
+            home = Home();
+            Form settings = From<Form_Settings>(home, "Btn_Settings_Click");
             return From<Form_Management>(settings, "Btn_Management_Click");
-        }
-
-        static T From<T>(Form parent, string handler) where T : Form
-        {
-            Click(parent, handler);
-            Pump(() => false, 600);
-            return Application.OpenForms.OfType<T>().Last();
         }
 
         [Fact]

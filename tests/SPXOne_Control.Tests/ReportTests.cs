@@ -11,13 +11,6 @@ namespace SPXOne_Control.Tests
     /// <summary>Home's Report: the download, the report hub and each viewer it leads to, and the offline configuration report.</summary>
     public class ReportTests
     {
-        static T From<T>(Form parent, string handler) where T : Form
-        {
-            Click(parent, handler);
-            Pump(() => false, 600);
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
         static Form_Report Download(out Home_Form2 home)
         {
             // an earlier session of another installer that changed the preset: a session record and an access record
@@ -26,9 +19,8 @@ namespace SPXOne_Control.Tests
             earlier.SET_PRESETS("1");
             earlier.SET_PRESETS("0");
             earlier.Close();
-            Login("NORTHWIND AUDIO LTD", "1234");
-            home = Home_Form2.instance;
-            Form download = Open<download_report>(home, "Btn_Report_Click");
+            home = Home();
+            Form download = From<download_report>(home, "Btn_Report_Click");
             Click(download, "btoStart_Click");
             Pump(() => Get<Control>(download, "btn_OK").Text == "OK", 60000);
             Click(download, "Btn_OK_Click");

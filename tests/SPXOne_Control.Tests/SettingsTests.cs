@@ -13,22 +13,9 @@ namespace SPXOne_Control.Tests
         /// <summary>Logs in (with the stand-in reporting this firmware) and opens a page of Form_Settings.</summary>
         static T Page<T>(string handler, out Home_Form2 home, string firmware = "1.5.3") where T : Form
         {
-            StartDevice();
-            Options.Firmware = firmware;
-            Login("NORTHWIND AUDIO LTD", "1234");
-            Options.Firmware = "1.5.3";
-            home = Home_Form2.instance;
-            Form settings = Open<Form_Settings>(home, "Btn_Settings_Click");
-            Click(settings, handler);
-            Pump(() => false, 600);
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
-        static T From<T>(Form parent, string handler) where T : Form
-        {
-            Click(parent, handler);
-            Pump(() => false, 600);
-            return Application.OpenForms.OfType<T>().Last();
+            home = Home(firmware);
+            Form settings = From<Form_Settings>(home, "Btn_Settings_Click");
+            return From<T>(settings, handler);
         }
 
         static void Type(Form f, string box, string text)
