@@ -8,7 +8,7 @@ Layout lines (one control each, '#' starts a comment):
   $this size=<w>,<h> "Window text"
   @header                                 the black header strip every page shares (panel2 and its icons)
   @table tableLayoutPanel1 rows=Percent,12,Percent,88 cols=Percent,100
-Keys: font=<pt>[,Regular], align=<ContentAlignment>, visible=False, dock=<DockStyle>,
+Keys: font=<pt>[,Regular], align=<ContentAlignment>, visible=False, enabled=False, multiline=True, scrollbars=<ScrollBars>, back=<r>,<g>,<b>, dock=<DockStyle>,
       autosize=True, sizemode=<PictureBoxSizeMode>, anchor=<AnchorStyles>, image_align=<ContentAlignment>
 Controls the layout file does not place are placed by auto(): the usual page skeleton by name
 (panel2 header, panel1/tableLayoutPanel1/panel3 filling, label3 title, panel4 with the OK button at the
@@ -40,12 +40,13 @@ TYPES = {
     'ClientSize': 'System.Drawing.Size, System.Drawing', 'Font': 'System.Drawing.Font, System.Drawing',
     'TextAlign': 'System.Drawing.ContentAlignment, System.Drawing', 'ImageAlign': 'System.Drawing.ContentAlignment, System.Drawing',
     'Dock': 'System.Windows.Forms.DockStyle, System.Windows.Forms', 'Anchor': 'System.Windows.Forms.AnchorStyles, System.Windows.Forms',
-    'Visible': 'System.Boolean, mscorlib', 'AutoSize': 'System.Boolean, mscorlib',
+    'Visible': 'System.Boolean, mscorlib', 'Enabled': 'System.Boolean, mscorlib', 'Multiline': 'System.Boolean, mscorlib', 'BackColor': 'System.Drawing.Color, System.Drawing',
+    'ScrollBars': 'System.Windows.Forms.ScrollBars, System.Windows.Forms', 'AutoSize': 'System.Boolean, mscorlib',
     'SizeMode': 'System.Windows.Forms.PictureBoxSizeMode, System.Windows.Forms',
     'StartPosition': 'System.Windows.Forms.FormStartPosition, System.Windows.Forms',
     'LayoutSettings': 'System.Windows.Forms.TableLayoutSettings, System.Windows.Forms',
 }
-KEYS = {'font': 'Font', 'align': 'TextAlign', 'visible': 'Visible', 'dock': 'Dock', 'autosize': 'AutoSize',
+KEYS = {'font': 'Font', 'align': 'TextAlign', 'visible': 'Visible', 'enabled': 'Enabled', 'multiline': 'Multiline', 'back': 'BackColor', 'scrollbars': 'ScrollBars', 'dock': 'Dock', 'autosize': 'AutoSize',
         'sizemode': 'SizeMode', 'anchor': 'Anchor', 'image_align': 'ImageAlign', 'start': 'StartPosition'}
 
 HEADER = '''panel2 dock=Top

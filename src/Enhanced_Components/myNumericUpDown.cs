@@ -22,14 +22,15 @@ namespace Enhanced_Components
             inner.TextAlign = HorizontalAlignment.Center;
             inner.KeyPress += Inner_KeyPress;
             inner.Leave += (s, e) => Normalizar();
+            inner.TextChanged += (s, e) => OnTextChanged(e);
             up = new Flecha(this, true);
             down = new Flecha(this, false);
             Controls.Add(up);
             Controls.Add(down);
         }
 
-        /// <summary>Valor mostrado, con signo cuando Show_Sign.</summary>
-        public string Texto { get { return inner.Text ?? ""; } set { inner.Text = value ?? ""; lastValid = inner.Text; } }
+        /// <summary>Valor mostrado, con signo cuando Show_Sign; lo escrito se lee ya dentro de los limites, como al salir.</summary>
+        public string Texto { get { double v; return Leer(inner.Text, out v) ? Formato(Limitar(v)) : lastValid; } set { inner.Text = value ?? ""; lastValid = inner.Text; } }
         public double Maxim_Value { get; set; }
         public double Minim_Value { get; set; }
         /// <summary>Valores permitidos; null para cualquier entero entre los limites.</summary>

@@ -16,8 +16,8 @@ namespace Enhanced_Components
             inner.Leave += Inner_Leave;
         }
 
-        /// <summary>Contenido de la caja.</summary>
-        public string Texto { get { return inner.Text ?? ""; } set { inner.Text = value ?? ""; } }
+        /// <summary>Contenido de la caja; en una de contraseña, solo guiones es la caja vacía, como en las máscaras de fecha y hora.</summary>
+        public string Texto { get { return inner.Text ?? ""; } set { inner.Text = Text_Filter == txtFilter.Password && (value ?? "").Trim('-') == "" ? "" : value ?? ""; } }
         public txtFilter Text_Filter { get; set; }
         public char PasswordChar { get { return inner.PasswordChar; } set { inner.PasswordChar = value; } }
         public int MaxLength { get { return inner.MaxLength; } set { inner.MaxLength = value; } }
@@ -33,9 +33,9 @@ namespace Enhanced_Components
             if (IsDate(Text_Filter))
             {
                 if (pos == 0) return c <= '3';
-                if (pos == 1) return t[0] != '3' || c <= '1';
+                if (pos == 1) return t[0] != '3' ? t[0] != '0' || c != '0' : c <= '1';
                 if (pos == 3) return c <= '1';
-                if (pos == 4) return t[3] != '1' || c <= '2';
+                if (pos == 4) return t[3] != '1' ? t[3] != '0' || c != '0' : c <= '2';
                 return true;
             }
             if (pos == 0) return c <= '2';

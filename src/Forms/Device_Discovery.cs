@@ -32,6 +32,8 @@ namespace DradaLia
             port = Convert.ToInt32(ConfigurationManager.AppSettings["DEVICE_PORT"] ?? "5150");
             tb_ip.Texto = Properties.Settings.Default.IPAddress;
             IpTextBoxHelper.Attach(tb_ip);
+            // La fila elegida, sin foco, se pinta sobre el color de control: texto negro
+            lv_devices.ItemSelectionChanged += (o, e) => e.Item.ForeColor = e.IsSelected ? Color.Black : Color.White;
         }
 
         private void Device_Discovery_Load(object sender, EventArgs e)

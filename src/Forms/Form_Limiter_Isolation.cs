@@ -22,7 +22,7 @@ namespace DradaLia
         {
             label3.Text = "ISOLATION ROOM " + (room + 1);
             leidos = miSocket.GET_ROOM_ISOLATION(room).Take(21).ToArray();
-            valores = (int[])leidos.Clone();
+            valores = leidos.Select(v => v + changes).ToArray();   // the level was moved by changes dB in Form_Limiter
             Editor(num_band, lb_hz, num_level, valores, 4, Pintar);
         }
 

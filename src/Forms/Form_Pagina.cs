@@ -100,7 +100,7 @@ namespace DradaLia
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Return && Btn_OK.Visible)
+            if (keyData == Keys.Return && Btn_OK.Visible && !(ActiveControl is TextBoxBase && ((TextBoxBase)ActiveControl).Multiline))
                 Aceptar();
             else if (keyData == Keys.Escape)
                 Inicio();
@@ -161,10 +161,8 @@ namespace DradaLia
             num_band.Minim_Value = 1;
             num_band.Maxim_Value = valores.Length;
             num_band.Texto = "1";
-            num_band.Push_Down_Event += (o, e) => mostrar();
-            EventHandler guardar = (o, e) => { valores[banda()] = (int)double.Parse(num_level.Texto, System.Globalization.CultureInfo.InvariantCulture); pintar(); };
-            num_level.Push_Down_Event += guardar;
-            num_level.Leave += guardar;
+            num_band.TextChanged += (o, e) => mostrar();
+            num_level.TextChanged += (o, e) => { valores[banda()] = (int)double.Parse(num_level.Texto, System.Globalization.CultureInfo.InvariantCulture); pintar(); };
             mostrar();
             pintar();
         }

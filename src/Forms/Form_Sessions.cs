@@ -26,8 +26,8 @@ namespace DradaLia
                 {
                     myComunicaciones.SESIONES s = sessions[i];
                     dgv_sessions.Rows.Add(Fecha(s.timestamp), Fecha(s.timestamp + s.end_minutes * 60),
-                        s.leqmax_mic1, s.hourmax_mic1.ToString("00") + ":" + s.minute_max_mic1.ToString("00"),
-                        s.leqmax_mic2, s.hourmax_mic2.ToString("00") + ":" + s.minute_max_mic2.ToString("00"), s.verificationstatus, s.sessionstatus);
+                        (s.leqmax_mic1 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic1.ToString("00") + ":" + s.minute_max_mic1.ToString("00"),
+                        (s.leqmax_mic2 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic2.ToString("00") + ":" + s.minute_max_mic2.ToString("00"), s.verificationstatus, s.sessionstatus);
                 }
             };
         }

@@ -24,9 +24,9 @@ namespace DradaLia
             // 
             // tb_sound_equipment
             // 
-            this.tb_sound_equipment.BackColor = System.Drawing.Color.Black;
             this.tb_sound_equipment.ForeColor = System.Drawing.Color.White;
             this.tb_sound_equipment.Multiline = true;
+            this.tb_sound_equipment.BackColor = System.Drawing.Color.FromArgb(64,64,64);
             this.tb_sound_equipment.Location = new System.Drawing.Point(100, 220);
             this.tb_sound_equipment.Name = "tb_sound_equipment";
             this.tb_sound_equipment.Size = new System.Drawing.Size(1000, 360);

@@ -206,10 +206,11 @@ namespace DeviceStandIn
                     {
                         string[] p = req.Split(';');
                         int cmd = int.Parse(p[1], EN);
-                        bool close;
+                        bool close = false;
                         string reply;
-                        lock (gate) reply = Answer(cmd, p[2], ref session, out close);
-                        byte[] outb = Encoding.UTF8.GetBytes("r;" + (cmd + 50).ToString("000") + ";" + reply + ";");
+                        try { lock (gate) reply = "r;" + (cmd + 50).ToString("000") + ";" + Answer(cmd, p[2], ref session, out close) + ";"; }
+                        catch (Exception) { reply = "r;099;;"; }   // a request it can't read: ERROR, and the session goes on
+                        byte[] outb = Encoding.UTF8.GetBytes(reply);
                         stream.Write(outb, 0, outb.Length);
                         if (close) { lock (gate) { EndSession(session); session = null; } client.Close(); return; }
                     }
@@ -245,6 +246,7 @@ namespace DeviceStandIn
             double t = T;
             DateTime now = Now;
             Sample();
+            if (limStart != DateTime.MinValue && (DateTime.Now - limStart).TotalSeconds >= 5) { limPolls = 3; LimitationStatus(); }   // a run ends by itself
             if (s != null)
             {
                 double m1 = MicLevel(0), m2 = MicLevel(1);
@@ -307,7 +309,14 @@ namespace DeviceStandIn
                     if (limMode != 0 && p.Length >= 7) { noiseRoom[0] = I(p[3]); isolLevel[0] = I(p[4]); noiseRoom[1] = I(p[5]); isolLevel[1] = I(p[6]); }
                     limStart = DateTime.Now; limPolls = 0; limiterOn = 0; Changed(s, 6);
                     return "0";
-                case 26: Put(isolRoom[I(p[0])], 4, p, 1, 21); Changed(s, 6); return "0";
+                case 26:
+                    {   // the room's isolation level moves with its curve
+                        int ch = I(p[0]);
+                        double before = isolRoom[ch].Skip(4).Take(21).Average();
+                        Put(isolRoom[ch], 4, p, 1, 21); Changed(s, 6);
+                        isolLevel[ch] += (int)Math.Round(isolRoom[ch].Skip(4).Take(21).Average() - before);
+                        return "0";
+                    }
                 case 27: return Range(isolRoom[I(p[0])], 4, 21);
                 case 28: return Join(calMode, calOption, mic2En, calibrated);
                 case 29: return Join(limMode, maxRoom[0], maxRoom[1], noiseRoom[0], isolLevel[0], noiseRoom[1], isolLevel[1], mic2En);
@@ -337,7 +346,7 @@ namespace DeviceStandIn
                 case 48:
                     {
                         int[] lv = { Level(Music(t)), in2En != 0 ? Level(Music(t) - 2) : 0,
-                            output[0][2] == 0 ? 255 : Level(Music(t) - Attenuation(t, 0)), output[1][2] == 0 ? 255 : Level(Music(t) - 2 - Attenuation(t, 1)),
+                            outType != 0 && output[0][2] == 0 ? 255 : Level(Music(t) - Attenuation(t, 0)), outType != 0 && output[1][2] == 0 ? 255 : Level(Music(t) - 2 - Attenuation(t, 1)),
                             Level(MicLevel(0)), Level(MicLevel(1)) };
                         string r = Join(lv[0], lv[1], lv[2], lv[3], lv[4], lv[5], now.Hour, now.Minute, now.Second, calibrated, linkType <= 2 ? 1 : 0, preset, limiterOn, in2En, mic2En, inType, outType, 0);
                         return Fw >= 150 ? r + "," + schEnable : r;

@@ -39,12 +39,11 @@ namespace SPXOne_Control.Tests
         {
             Home_Form2 home = Home();
             Form_Graphic_EQ f = From<Form_Graphic_EQ>(home, "myButton_IN2_GEQ_Click");
-            Get<myNumericUpDown>(f, "num_band").Texto = "31";
-            myNumericUpDown level = Get<myNumericUpDown>(f, "num_level");
-            level.Texto = "+5";
-            Leave(level);
             Get<myCheckBox>(f, "cb_enable").Checked = true;
-            Ok(f);
+            Typed(Get<myNumericUpDown>(f, "num_band"), "31");
+            Assert.Equal("20k Hz", Get<Label>(f, "lb_hz").Text);
+            Typed(Get<myNumericUpDown>(f, "num_level"), "5");
+            Enter(f);
             int[] geq = Check().GET_Graphic_EQ(1);
             Assert.Equal(1, geq[0]);
             Assert.Equal(5, geq[31]);
@@ -76,6 +75,19 @@ namespace SPXOne_Control.Tests
             Click(Output, "Btn_OK_Click");
             Assert.Equal(0, Check().Get_Output_Configs(1).ganancia_ch1);
             Assert.True(home.timer1.Enabled);
+            Close(home);
+        }
+
+        [Fact]
+        public void Output_attenuation_typed_then_Enter_is_kept_within_the_box()
+        {
+            Home_Form2 home = Home();
+            Check().SEND_Output_Channels(1, 0);
+            Form f = From<Form_Output>(home, "Btn_Out3_Click");
+            Typed(Get<myNumericUpDown>(f, "num_att"), "50");
+            Enter(f);
+            Assert.Equal(14, Check().Get_Output_Configs(2).att);
+            Check().SEND_Output_Channels(0, 0);
             Close(home);
         }
 

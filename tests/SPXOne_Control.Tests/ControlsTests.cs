@@ -47,6 +47,11 @@ namespace SPXOne_Control.Tests
             Type(date, "5");            // day 35 is refused
             Type(date, "1120");
             Assert.Equal("31/12/0-", date.Texto);
+            date.Texto = "--/--/--";
+            Type(date, "00");           // day 00 is refused
+            Type(date, "1");
+            Type(date, "00");           // month 00 is refused
+            Assert.Equal("01/0-/--", date.Texto);
 
             var time = new myTextBox { Text_Filter = myTextBox.txtFilter.Hours, Texto = "8:30" };
             Type(time, "2");
@@ -114,13 +119,16 @@ namespace SPXOne_Control.Tests
         }
 
         [Fact]
-        public void Typed_value_is_clamped_or_restored_on_leave()
+        public void Typed_value_reads_clamped_or_restored_before_and_on_leave()
         {
             var n = new myNumericUpDown { Minim_Value = -10, Maxim_Value = 10, Texto = "3" };
             TextBox inner = n.Controls.OfType<TextBox>().Single();
+            inner.Text = "";
+            Assert.Equal("3", n.Texto);         // read by an OK on Enter, before any Leave
             inner.Text = "99";
-            Raise(inner, "OnLeave", EventArgs.Empty);
             Assert.Equal("10", n.Texto);
+            Raise(inner, "OnLeave", EventArgs.Empty);
+            Assert.Equal("10", inner.Text);
             inner.Text = "-";
             Raise(inner, "OnLeave", EventArgs.Empty);
             Assert.Equal("10", n.Texto);

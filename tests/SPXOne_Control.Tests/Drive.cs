@@ -129,6 +129,20 @@ namespace SPXOne_Control.Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Types text into a box, left focused: no Leave has tidied it.</summary>
+        public static void Typed(Control box, string text)
+        {
+            box.Controls.OfType<TextBox>().Single().Text = text;
+        }
+
+        /// <summary>Enter on a form, as its ProcessCmdKey gets it.</summary>
+        public static void Enter(Form f)
+        {
+            var msg = new Message();
+            f.GetType().GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { msg, Keys.Return });
+            Pump(() => false, 300);
+        }
+
         /// <summary>A second session with the stand-in, as another copy of the program would open; null when the password is refused.</summary>
         public static mySocket Session(string password)
         {
