@@ -83,17 +83,16 @@ namespace DradaLia
             IEnumerable<Control> controls = ResponsiveObj.GetAll(this);
             foreach (Control ctrl in controls)
             {
-                // Lo de dentro de un control compuesto lo coloca el propio control
+                // Lo de dentro de un control compuesto lo coloca el propio control; su letra sí se escala
                 bool dentro = false;
                 for (Control p = ctrl.Parent; p != null; p = p.Parent)
                     dentro |= p is UserControl;
-                if (dentro)
-                    continue;
+                Rectangle r = ctrl.Bounds;   // antes de la letra: un UserControl con AutoScaleMode.Font se escala al cambiarla
                 if (!(ctrl is PictureBox))
                     ctrl.Font = new Font("Arial", ResponsiveObj.GetPreciseMetrics(ctrl.Font.Size / scale), ctrl.Font.Style);
-                if (ctrl.Dock == DockStyle.None)
-                    ctrl.Bounds = new Rectangle(ResponsiveObj.GetMetrics(ctrl.Left, "Left"), ResponsiveObj.GetMetrics(ctrl.Top, "Top"),
-                        ResponsiveObj.GetMetrics(ctrl.Width, "Width"), ResponsiveObj.GetMetrics(ctrl.Height, "Height"));
+                if (ctrl.Dock == DockStyle.None && !dentro)
+                    ctrl.Bounds = new Rectangle(ResponsiveObj.GetMetrics(r.Left, "Left"), ResponsiveObj.GetMetrics(r.Top, "Top"),
+                        ResponsiveObj.GetMetrics(r.Width, "Width"), ResponsiveObj.GetMetrics(r.Height, "Height"));
             }
             base.OnLoad(e);
         }

@@ -86,6 +86,9 @@ namespace DradaLia
             InitializeComponent();
             mySpectro.Color_Barras = BarColor;
             this.textcolor = Color.White;
+            // Mono dibuja la letra más ancha que Windows: las etiquetas de los ejes usan su celda entera
+            foreach (Control eje in new Control[] { tableLayoutEix_X, tableLayout_Eix_Y })
+                foreach (Control etiqueta in eje.Controls) etiqueta.Margin = Padding.Empty;
         }
 
         protected override void OnPaint(PaintEventArgs e)

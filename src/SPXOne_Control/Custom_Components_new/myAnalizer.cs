@@ -51,6 +51,9 @@ namespace DradaLia
         public myAnalizer()
         {
             InitializeComponent();
+            // Mono dibuja la letra más ancha que Windows: las etiquetas de los ejes usan su celda entera
+            foreach (Control eje in new Control[] { tableLayoutEix_X, tableLayout_Eix_Y })
+                foreach (Control etiqueta in eje.Controls) etiqueta.Margin = Padding.Empty;
             // Barras Color
             mySpectro.Color_Barras = BarColor;
             // Boton 1 Color
