@@ -65,8 +65,11 @@ namespace Enhanced_Components
                     int pos = inner.SelectionLength == t.Length ? 0 : inner.SelectionStart;
                     if (pos < t.Length && !char.IsDigit(mask[pos]) && mask[pos] != '-') pos++;
                     if (pos >= t.Length || !DigitAllowed(t, pos, e.KeyChar)) return;
-                    inner.Text = t.Substring(0, pos) + e.KeyChar + t.Substring(pos + 1);
+                    t = t.Substring(0, pos) + e.KeyChar + t.Substring(pos + 1);
                     pos++;
+                    // Escrito sobre un primer digito, el segundo que ya no cabe se borra (10 -> 0-, 19 -> 3-, 15:00 -> 2-:00)
+                    if (pos < t.Length && char.IsDigit(t[pos]) && !DigitAllowed(t, pos, t[pos])) t = t.Substring(0, pos) + '-' + t.Substring(pos + 1);
+                    inner.Text = t;
                     if (pos < t.Length && mask[pos] != '-') pos++;
                     inner.SelectionStart = pos;
                     break;

@@ -52,6 +52,12 @@ namespace SPXOne_Control.Tests
             Type(date, "1");
             Type(date, "00");           // month 00 is refused
             Assert.Equal("01/0-/--", date.Texto);
+            date.Texto = "10/10/26";    // typing over a date already there
+            date.Controls.OfType<TextBox>().Single().SelectionStart = 0;
+            Type(date, "0");            // day 10 -> 0-, not 00
+            Assert.Equal("0-/10/26", date.Texto);
+            Type(date, "10");           // month 10 -> 0-, not 00
+            Assert.Equal("01/0-/26", date.Texto);
 
             var time = new myTextBox { Text_Filter = myTextBox.txtFilter.Hours, Texto = "8:30" };
             Type(time, "2");
