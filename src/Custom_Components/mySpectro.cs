@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DradaLia.src.Custom_Components
@@ -9,6 +11,8 @@ namespace DradaLia.src.Custom_Components
     {
         private Color barColor = Color.FromArgb(74, 114, 176);
         private double[] barras = new double[0];
+        private double[] niveles = new double[0];
+        private float margen;   // sitio para media etiqueta encima de la primera linea y debajo de la ultima
 
         public mySpectro()
         {
@@ -33,7 +37,55 @@ namespace DradaLia.src.Custom_Components
         private int Y(double v)
         {
             v = Math.Max(Minimo, Math.Min(Maximo, v));
-            return (int)Math.Round((Maximo - v) / (Maximo - Minimo) * (Height - 1));
+            return (int)Math.Round(margen + (Maximo - v) / (Maximo - Minimo) * (Height - 1 - 2 * margen));
+        }
+
+        /// <summary>Posicion de c dentro del control compuesto (suma de posiciones hasta salir de sus tablas).</summary>
+        private static Point Origen(Control c)
+        {
+            Point p = Point.Empty;
+            for (; c.Parent is TableLayoutPanel; c = c.Parent) p.Offset(c.Location);
+            return p;
+        }
+
+        /// <summary>Reparte las tablas de los ejes de myAnalizer/myEqualizer segun las barras y las lineas:
+        /// cada etiqueta de banda (la de la columna k es la banda k-1) queda centrada sobre su barra y cada etiqueta de nivel
+        /// sobre la linea de ese nivel, que es el de su texto. Se llama cada vez que el espectro cambia de tamano.</summary>
+        public void Ejes(TableLayoutPanel ejeX, TableLayoutPanel ejeY)
+        {
+            if (ejeY.RowCount != 15)   // una vez: media banda por columna (cada etiqueta ocupa dos bandas), y filas de relleno entre los niveles
+            {
+                ejeX.SuspendLayout(); ejeY.SuspendLayout();
+                ejeX.ColumnCount = 67;
+                ejeY.RowCount = 15;
+                foreach (Control c in ejeX.Controls) { ejeX.SetColumn(c, 2 * ejeX.GetColumn(c)); ejeX.SetColumnSpan(c, 4); }
+                foreach (Control c in ejeY.Controls) ejeY.SetRow(c, 2 * ejeY.GetRow(c) - 1);
+                ejeX.ResumeLayout(false); ejeY.ResumeLayout(false);
+            }
+            float slot = Width / 31f, x = Origen(this).X - Origen(ejeX).X - slot;
+            int h = ejeY.Controls[0].Font.Height + 2, antes = 0, dy = Origen(this).Y - Origen(ejeY).Y;
+            margen = h / 2;
+            niveles = ejeY.Controls.Cast<Control>().OrderBy(ejeY.GetRow).Select(c => double.Parse(c.Text, CultureInfo.InvariantCulture)).ToArray();
+            ejeX.ColumnStyles.Clear();
+            for (int i = 0; i < 66; i++, x += slot / 2)   // anchos enteros sin error acumulado
+            {
+                int fin = (int)Math.Round(Math.Max(0, x));
+                ejeX.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, fin - antes));
+                antes = fin;
+            }
+            ejeX.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            ejeY.RowStyles.Clear();
+            antes = 0;
+            foreach (double v in niveles)
+            {
+                ejeY.RowStyles.Add(new RowStyle(SizeType.Absolute, Math.Max(0, dy + Y(v) - h / 2 - antes)));
+                ejeY.RowStyles.Add(new RowStyle(SizeType.Absolute, h));
+                antes = dy + Y(v) - h / 2 + h;
+            }
+            ejeY.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
+            ejeX.PerformLayout();
+            ejeY.PerformLayout();
+            Invalidate();
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -41,7 +93,7 @@ namespace DradaLia.src.Custom_Components
             Graphics g = e.Graphics;
             g.Clear(BackColor);
             using (Pen rejilla = new Pen(Color.FromArgb(60, Color.Gray)))
-                for (double v = Minimo; v <= Maximo; v += (Maximo - Minimo) / 6)
+                foreach (double v in niveles)
                     g.DrawLine(rejilla, 0, Y(v), Width, Y(v));
             float slot = Width / 31f;
             using (SolidBrush b = new SolidBrush(barColor))

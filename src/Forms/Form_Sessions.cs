@@ -17,6 +17,9 @@ namespace DradaLia
         {
             InitializeComponent();
             patron = 'E';
+            // Cada columna tan ancha como lo que muestra (inicio y fin se leen enteros); la última llena lo que queda
+            foreach (System.Windows.Forms.DataGridViewColumn c in dgv_sessions.Columns) c.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            dgv_sessions.Columns[7].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             Shown += (o, e) =>
             {
                 Text = window_text;

@@ -89,6 +89,8 @@ namespace DradaLia
             // Mono dibuja la letra más ancha que Windows: las etiquetas de los ejes usan su celda entera
             foreach (Control eje in new Control[] { tableLayoutEix_X, tableLayout_Eix_Y })
                 foreach (Control etiqueta in eje.Controls) etiqueta.Margin = Padding.Empty;
+            // Las etiquetas de los ejes siguen a las barras y a las lineas del espectro, a cualquier tamano
+            mySpectro.Resize += (o, e) => mySpectro.Ejes(tableLayoutEix_X, tableLayout_Eix_Y);
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -615,7 +617,7 @@ namespace DradaLia
             this.Label_31.Size = new System.Drawing.Size(61, 15);
             this.Label_31.TabIndex = 0;
             this.Label_31.Text = "20kHz";
-            this.Label_31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Label_31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Label_30
             // 
