@@ -60,10 +60,13 @@ namespace DradaLia.src.Custom_Components
                 ejeY.RowCount = 15;
                 foreach (Control c in ejeX.Controls) { ejeX.SetColumn(c, 2 * ejeX.GetColumn(c)); ejeX.SetColumnSpan(c, 4); }
                 foreach (Control c in ejeY.Controls) ejeY.SetRow(c, 2 * ejeY.GetRow(c) - 1);
+                // Mono dibuja la letra más ancha que Windows: las etiquetas de los ejes usan su celda entera
+                foreach (Control c in ejeX.Controls.Cast<Control>().Concat(ejeY.Controls.Cast<Control>())) c.Margin = Padding.Empty;
                 ejeX.ResumeLayout(false); ejeY.ResumeLayout(false);
             }
-            float slot = Width / 31f, x = Origen(this).X - Origen(ejeX).X - slot;
-            int h = ejeY.Controls[0].Font.Height + 2, antes = 0, dy = Origen(this).Y - Origen(ejeY).Y;
+            Point o = Origen(this);
+            float slot = Width / 31f, x = o.X - Origen(ejeX).X - slot;
+            int h = ejeY.Controls[0].Font.Height + 2, antes = 0, dy = o.Y - Origen(ejeY).Y;
             margen = h / 2;
             niveles = ejeY.Controls.Cast<Control>().OrderBy(ejeY.GetRow).Select(c => double.Parse(c.Text, CultureInfo.InvariantCulture)).ToArray();
             ejeX.ColumnStyles.Clear();
@@ -78,9 +81,10 @@ namespace DradaLia.src.Custom_Components
             antes = 0;
             foreach (double v in niveles)
             {
-                ejeY.RowStyles.Add(new RowStyle(SizeType.Absolute, Math.Max(0, dy + Y(v) - h / 2 - antes)));
+                int arriba = dy + Y(v) - h / 2;   // la fila de la etiqueta, centrada en su linea
+                ejeY.RowStyles.Add(new RowStyle(SizeType.Absolute, Math.Max(0, arriba - antes)));
                 ejeY.RowStyles.Add(new RowStyle(SizeType.Absolute, h));
-                antes = dy + Y(v) - h / 2 + h;
+                antes = arriba + h;
             }
             ejeY.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             ejeX.PerformLayout();

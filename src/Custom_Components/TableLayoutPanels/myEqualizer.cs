@@ -86,9 +86,6 @@ namespace DradaLia
             InitializeComponent();
             mySpectro.Color_Barras = BarColor;
             this.textcolor = Color.White;
-            // Mono dibuja la letra más ancha que Windows: las etiquetas de los ejes usan su celda entera
-            foreach (Control eje in new Control[] { tableLayoutEix_X, tableLayout_Eix_Y })
-                foreach (Control etiqueta in eje.Controls) etiqueta.Margin = Padding.Empty;
             // Las etiquetas de los ejes siguen a las barras y a las lineas del espectro, a cualquier tamano
             mySpectro.Resize += (o, e) => mySpectro.Ejes(tableLayoutEix_X, tableLayout_Eix_Y);
         }
