@@ -32,6 +32,7 @@ namespace DradaLia
                         (s.leqmax_mic1 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic1.ToString("00") + ":" + s.minute_max_mic1.ToString("00"),
                         (s.leqmax_mic2 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic2.ToString("00") + ":" + s.minute_max_mic2.ToString("00"), s.verificationstatus, s.sessionstatus);
                 }
+                for (int c = 0; c < 7; c++) dgv_sessions.AutoResizeColumn(c); // Mono mide las columnas antes de escribir la fila que añade: la última fila, tras el bucle
             };
         }
     }
