@@ -17,9 +17,6 @@ namespace DradaLia
         {
             InitializeComponent();
             patron = 'E';
-            // Cada columna tan ancha como lo que muestra (inicio y fin se leen enteros); la última llena lo que queda
-            foreach (System.Windows.Forms.DataGridViewColumn c in dgv_sessions.Columns) c.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-            dgv_sessions.Columns[7].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             Shown += (o, e) =>
             {
                 Text = window_text;
@@ -32,7 +29,9 @@ namespace DradaLia
                         (s.leqmax_mic1 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic1.ToString("00") + ":" + s.minute_max_mic1.ToString("00"),
                         (s.leqmax_mic2 / 10d).ToString("000.0", System.Globalization.CultureInfo.InvariantCulture), s.hourmax_mic2.ToString("00") + ":" + s.minute_max_mic2.ToString("00"), s.verificationstatus, s.sessionstatus);
                 }
-                for (int c = 0; c < 7; c++) dgv_sessions.AutoResizeColumn(c); // Mono mide las columnas antes de escribir la fila que añade: la última fila, tras el bucle
+                // Cada columna tan ancha como lo que muestra (inicio y fin se leen enteros), medida una vez con todas las filas escritas; la última llena lo que queda
+                foreach (System.Windows.Forms.DataGridViewColumn c in dgv_sessions.Columns) c.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+                dgv_sessions.Columns[7].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             };
         }
     }
