@@ -84,7 +84,7 @@ namespace DradaLia
         public myEqualizer()
         {
             InitializeComponent();
-            mySpectro.Color_Barras = BarColor;
+            this.BarColor = mySpectro.Color_Barras;
             this.textcolor = Color.White;
             // Las etiquetas de los ejes siguen a las barras y a las lineas del espectro, a cualquier tamano
             mySpectro.Resize += (o, e) => mySpectro.Ejes(tableLayoutEix_X, tableLayout_Eix_Y);
