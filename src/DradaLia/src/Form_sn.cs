@@ -143,7 +143,7 @@ namespace DradaLia
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
             }
