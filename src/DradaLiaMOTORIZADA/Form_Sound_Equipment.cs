@@ -61,8 +61,8 @@ namespace DradaLia
             // Establecer metricas del formulario
             this.Width = ResponsiveObj.GetMetrics(this.Width, "Width");
             this.Height = ResponsiveObj.GetMetrics(this.Height, "Height");
-            this.Left = (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
-            this.Top = (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
+            this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+            this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
             // Guarda una lista de todos los controles del formulario
             IEnumerable<Control> IEControles;
