@@ -100,7 +100,7 @@ namespace DradaLia
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Return && Btn_OK.Visible && !(ActiveControl is TextBoxBase && ((TextBoxBase)ActiveControl).Multiline))
-                Aceptar();
+            { Aceptar(); return true; }
             else if (keyData == Keys.Escape)
                 Inicio();
             return base.ProcessCmdKey(ref msg, keyData);
