@@ -169,8 +169,10 @@ namespace DradaLia
             string host_address = tb_host.Texto;
             string ip_address = CurrentIp();
             string port = tb_Port.Texto;
+            int port_num;
+            if (!int.TryParse(port, out port_num)) return;
 
-            if (last_type != Convert.ToInt32(link_type) || last_host != host_address || last_ip != ip_address || last_port != Convert.ToInt32(port))
+            if (last_type != Convert.ToInt32(link_type) || last_host != host_address || last_ip != ip_address || last_port != port_num)
             {
                 // Si hay modificación en la link guardada, recalcular la link_header_string
                 this.miSocket.SET_LINK(link_type, host_address, ip_address, port);
@@ -345,8 +347,10 @@ namespace DradaLia
             string host_address = tb_host.Texto;
             string ip_address = CurrentIp();
             string port = tb_Port.Texto;
+            int port_num;
+            if (!int.TryParse(port, out port_num)) return;
 
-            if (last_type != Convert.ToInt32(link_type) || last_host != host_address || last_ip != ip_address || last_port != Convert.ToInt32(port))
+            if (last_type != Convert.ToInt32(link_type) || last_host != host_address || last_ip != ip_address || last_port != port_num)
             {
                 this.miSocket.SET_LINK(link_type, host_address, ip_address, port);
             }
@@ -356,7 +360,7 @@ namespace DradaLia
             else last_host = "";
             if (host_address == "") last_ip = ip_address;
             else last_ip = "0.0.0.0";
-            last_port = Convert.ToInt32(port);
+            last_port = port_num;
         }
 
         private void rb_disable_CheckedChanged(object sender, EventArgs e)
