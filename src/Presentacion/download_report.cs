@@ -553,6 +553,10 @@ namespace DradaLia
                 return;
             }
 
+            int fin_acc_real = end;
+            if (end < position) end = fin_accesos;
+            if (position >= end && end != fin_acc_real) { position = ini_accesos; end = fin_acc_real; }
+
             while (position < end)
             {                
                 access = miSocket.GET_DATA_ACCESS_PACKET(3, position);
@@ -570,6 +574,7 @@ namespace DradaLia
                 
                 position = position + (num_of_trames * 64);
                 reg_access = reg_access + num_of_trames;
+                if (position >= end && end != fin_acc_real) { position = ini_accesos; end = fin_acc_real; }
 
                 if (backgroundWorker1.CancellationPending == true)
                 {                    
@@ -628,7 +633,7 @@ namespace DradaLia
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            progressBar1.Value = e.ProgressPercentage;            
+            progressBar1.Value = Math.Min(e.ProgressPercentage, progressBar1.Maximum);            
 
             if (state == 1)
             {
