@@ -167,6 +167,7 @@ namespace DradaLia
                         form.miSocket = this.miSocket;
                         form.Show();
                         this.Close();
+                        return;
                     }
                 }
                 else
