@@ -238,7 +238,9 @@ namespace DradaLia
             }
             catch
             {
+                error_ocurrido = true;
                 miSocket.Close();
+                MessageBox.Show("ERROR!\n\nWeekdays could not be read from the device", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             //LEVEL DOWN FEATURE
@@ -425,6 +427,7 @@ namespace DradaLia
                     if(Convert.ToInt32(lri_time.Texto) >= min_time) 
                     {
                         lri_time.Texto = min_time.ToString();
+                        miSocket.SET_LEVEL_DOWN(lri_time.Texto, lri_value.Texto);
                     }
                 }
             }
