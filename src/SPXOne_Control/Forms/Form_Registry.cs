@@ -452,6 +452,7 @@ namespace DradaLia
                         OaLAeqt_2, L50_2, OaL50_2, CH_2, EX_2, MAX_2, HOUR_2, INC, "");
 
                     dataGridView1.Rows[_reg_sonometry].DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+                    dataGridView1.Rows[_reg_sonometry].Tag = _reg_sonometry;
 
                     for (int j = 0; j < reg_sessions; j++)
                     {
@@ -584,36 +585,37 @@ namespace DradaLia
                 if (Convert.ToString(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) == "YES")
                 {
                     string str_INC = "";
+                    int idx = (int)dataGridView1.Rows[e.RowIndex].Tag;
 
-                    if ((_sonometry[e.RowIndex].gap1 & 0x1) == 0x1)
+                    if ((_sonometry[idx].gap1 & 0x1) == 0x1)
                     {
                         str_INC = str_INC + "- Room 1: Excess Level" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x2) == 0x2)
+                    if ((_sonometry[idx].gap1 & 0x2) == 0x2)
                     {
                         str_INC = str_INC + "- Mic 1: disconnected during measurement time" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x4) == 0x4)
+                    if ((_sonometry[idx].gap1 & 0x4) == 0x4)
                     {
                         str_INC = str_INC + "- Mic 1: Signal failure" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x8) == 0x8)
+                    if ((_sonometry[idx].gap1 & 0x8) == 0x8)
                     {
                         str_INC = str_INC + "- Room 1: Parallel sound equipment detected" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x10) == 0x10)
+                    if ((_sonometry[idx].gap1 & 0x10) == 0x10)
                     {
                         str_INC = str_INC + "- Room 2: Excess level" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x20) == 0x20)
+                    if ((_sonometry[idx].gap1 & 0x20) == 0x20)
                     {
                         str_INC = str_INC + "- Mic 2 disconnected during measurement time" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x40) == 0x40)
+                    if ((_sonometry[idx].gap1 & 0x40) == 0x40)
                     {
                         str_INC = str_INC + "- Mic 2: Signal failure" + "\n";
                     }
-                    if ((_sonometry[e.RowIndex].gap1 & 0x80) == 0x80)
+                    if ((_sonometry[idx].gap1 & 0x80) == 0x80)
                     {
                         str_INC = str_INC + "- Room 2: Parallel sound equipment detected" + "\n";
                     }
