@@ -894,12 +894,15 @@ namespace DradaLia
 
         private void Btn_Presets_Click(object sender, EventArgs e)
         {
-            timer1.Enabled = false;
-            alive = 1;
-            backgroundWorker1.RunWorkerAsync();
-            Form_Presets f1 = new Form_Presets();
-            f1.miSocket = miSocket;
-            f1.Show();
+            if (!backgroundWorker1.IsBusy)
+            {
+                timer1.Enabled = false;
+                alive = 1;
+                backgroundWorker1.RunWorkerAsync();
+                Form_Presets f1 = new Form_Presets();
+                f1.miSocket = miSocket;
+                f1.Show();
+            }
         }
 
         private void Btn_Discovery_Click(object sender, EventArgs e)
