@@ -846,6 +846,8 @@ namespace DradaLia
             }
 
             // CHECK FOR RIGHT DATE
+            try
+            {
             if (inicio_mes != "--")
             {
                 if (Convert.ToInt32(inicio_mes) == 4 || Convert.ToInt32(inicio_mes) == 6 || Convert.ToInt32(inicio_mes) == 9 || Convert.ToInt32(inicio_mes) == 11)
@@ -940,6 +942,12 @@ namespace DradaLia
                         tb_end_P20.Texto = fin_dia + "/" + fin_mes + "/" + fin_año;
                 }
             }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
+            {
+                System.Windows.Forms.MessageBox.Show("ERROR!\n\nInvalid date", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             try
             {
@@ -948,6 +956,7 @@ namespace DradaLia
             catch
             {
                 miSocket.Close();
+                System.Windows.Forms.MessageBox.Show("ERROR!\n\nSpecial period not saved", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
