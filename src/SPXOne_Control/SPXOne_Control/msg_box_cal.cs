@@ -38,7 +38,7 @@ namespace DradaLia
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && btn_OK.Enabled)
             {
                 btn_OK_Click(null, null);
             }
@@ -154,7 +154,7 @@ namespace DradaLia
                     src.Custom_Components.myComunicaciones.MICROPHONE datos_mic = miSocket.GET_MIC_DATA(0);
                     if (datos_mic.DBs >= 40) db = datos_mic.DBs;
                     value = db;
-                    backgroundWorker1.ReportProgress(percent += 4);
+                    backgroundWorker1.ReportProgress(percent = Math.Min(percent + 4, 100));
                     Thread.Sleep(1000 - 250);
                 }
                 percent = 100;
@@ -322,7 +322,7 @@ namespace DradaLia
                     i = 0;
 
                 }
-                backgroundWorker1.ReportProgress(percent += 2);
+                backgroundWorker1.ReportProgress(percent = Math.Min(percent + 2, 100));
                 if (backgroundWorker1.CancellationPending)
                 {
                     cancel = 1;
