@@ -20,7 +20,7 @@ namespace DradaLia
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && btn_OK.Enabled)
             {
                 btn_OK_Click(null, null);
             }
@@ -175,7 +175,7 @@ namespace DradaLia
                 btn_OK.Enabled = true;
                 lb_spl.Visible = false;
             }
-            else if (status == 0) //Si ocurrió un error
+            else if (e.Error != null || status == 0) //Si ocurrió un error
             {
                 //Cambiar el estado de la interfaz a error y habilitar los componentes respectivos
                 lb_msg.Text = "An error occurred.\nPlease try again";
