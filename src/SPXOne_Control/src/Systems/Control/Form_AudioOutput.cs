@@ -144,7 +144,7 @@ namespace DradaLia {
         mono_out = 0;
 
       // si valores han cambiado
-      if ((last_type != type) || (last_mono_out != mono_out)) {
+      if (!error_ocurrido && ((last_type != type) || (last_mono_out != mono_out))) {
         miSocket.SEND_Output_Channels(type, mono_out);
       }
 
@@ -180,6 +180,7 @@ namespace DradaLia {
         else
           cb_monoout.Checked = false;
       } catch {
+        error_ocurrido = true;
         miSocket.Close();
       }
 
