@@ -1613,7 +1613,7 @@ namespace DradaLia
 
                             int[] d2 = new int[31];
 
-                            for (int i = 4; i < 25; i++)
+                            for (int i = 4; i < 31; i++)
                             { d2[i - 4] = x.adj_mic2[i]; }
 
                             chart2.Titles.Add("MIC 2 ADJUST SPECTRUM");
