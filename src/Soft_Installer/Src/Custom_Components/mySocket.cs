@@ -56,7 +56,8 @@ namespace DradaLia.src.Custom_Components
                 {
                     foreach (GatewayIPAddressInformation d in n.GetIPProperties().GatewayAddresses)
                     {
-                        gateway_address = d.Address.ToString();
+                        if (d.Address.AddressFamily == AddressFamily.InterNetwork)
+                            gateway_address = d.Address.ToString();
                     }
                 }
             }
@@ -97,7 +98,7 @@ namespace DradaLia.src.Custom_Components
 
                 respuesta.Append(Encoding.UTF8.GetString(buffer, 0, leidos));
 
-                if (respuesta.Length > 6 && respuesta[respuesta.Length - 1] == ';' && respuesta.ToString().StartsWith(prefix))
+                if (respuesta.Length > 6 && respuesta[respuesta.Length - 1] == ';' && (respuesta.ToString().StartsWith(prefix) || respuesta.ToString().StartsWith("r;099;")))
                     break;
             }
 
