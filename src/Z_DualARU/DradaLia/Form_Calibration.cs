@@ -61,11 +61,11 @@ namespace DradaLia
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
 
-            if (keyData == (System.Windows.Forms.Keys.Return))
+            if (keyData == (System.Windows.Forms.Keys.Return) && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
             }
-            else if (keyData == (System.Windows.Forms.Keys.Escape))
+            else if (keyData == (System.Windows.Forms.Keys.Escape) && btn_home.Enabled)
             {
                 btn_home_Click(null, null);
             }
