@@ -1641,7 +1641,7 @@ namespace DradaLia
                             document.Add(new Paragraph("\n"));
 
                             int[] adj_mic2 = new int[31];
-                            for (int c = 4; c < 25; c++)
+                            for (int c = 4; c < 31; c++)
                             {
                                 adj_mic2[c - 4] = config.adj_mic2[c];
                             }
