@@ -213,6 +213,7 @@ namespace DradaLia
             }
             catch
             {
+                error_ocurrido = true;
                 miSocket.Close();
                 this.Close();
             }
@@ -235,7 +236,10 @@ namespace DradaLia
         private void Btn_OK_Click(object sender, EventArgs e)
         {
             // Manda la actualizacion de los valores
+            error_ocurrido = false;
             Send_Changes();
+            if (error_ocurrido)
+                return;
             //Si no hubo errores al actualizar la informacion se regresa a la forma de administracion
             try
             {
