@@ -88,12 +88,12 @@ namespace DradaLia
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         { //override
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
             }
             else  //implement necessary escape behavior
-                if (keyData == Keys.Escape)
+                if (keyData == Keys.Escape && btn_home.Enabled)
             {
                 btn_home_Click(null, null);
             }
