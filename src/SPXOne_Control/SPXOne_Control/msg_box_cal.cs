@@ -190,7 +190,7 @@ namespace DradaLia
                 btn_OK.Enabled = true;
                 lb_spl.Visible = false;
             }
-            else if (status == 0)
+            else if (e.Error != null || status == 0)
             {
                 lb_msg.Text = "It´s been too long\nPlease, try again";
                 btn_stop.Enabled = false;
