@@ -81,8 +81,8 @@ namespace DradaLia
             this.Width = ResponsiveObj.GetMetrics(this.Width, "Width");
             this.Height = ResponsiveObj.GetMetrics(this.Height, "Height");
             //y lo centramos
-            this.Left = (System.Windows.Forms.Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
-            this.Top = (System.Windows.Forms.Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
+            this.Left = System.Windows.Forms.Screen.GetWorkingArea(this).Left + (System.Windows.Forms.Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+            this.Top = System.Windows.Forms.Screen.GetWorkingArea(this).Top + (System.Windows.Forms.Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
             IEnumerable<Control> Componentes = ResponsiveObj.GetAll(this);
             foreach (Control item in Componentes)

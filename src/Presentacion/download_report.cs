@@ -90,8 +90,8 @@ namespace DradaLia
 
             Width = (int)ResponsiveObj.GetPreciseMetrics(((float)Width / scale));
             Height = (int)ResponsiveObj.GetPreciseMetrics(((float)Height / scale));
-            Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-            Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+            Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+            Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
 
             var all = ResponsiveObj.GetAll(this);
             foreach (Control c in all)

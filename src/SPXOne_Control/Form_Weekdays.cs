@@ -77,8 +77,8 @@ namespace DradaLia
             Height = ResponsiveObj.GetMetrics(Height, "Height");
 
             // MOVE FORM to CENTER
-            Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-            Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+            Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+            Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
 
             var controls = ResponsiveObj.GetAll(this);
             foreach (Control control in controls)

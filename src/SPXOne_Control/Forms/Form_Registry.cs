@@ -141,8 +141,8 @@ namespace DradaLia
             /* Alto de la ventana */
             Height = this.ResponsiveObj.GetMetrics(Height, "Height");
 
-            Left = (System.Windows.Forms.Screen.GetWorkingArea(this).Width / 2) - Width / 2;
-            Top = (System.Windows.Forms.Screen.GetWorkingArea(this).Height / 2) - Height / 2;
+            Left = System.Windows.Forms.Screen.GetWorkingArea(this).Left + (System.Windows.Forms.Screen.GetWorkingArea(this).Width / 2) - Width / 2;
+            Top = System.Windows.Forms.Screen.GetWorkingArea(this).Top + (System.Windows.Forms.Screen.GetWorkingArea(this).Height / 2) - Height / 2;
 
             foreach (Control control in this.ResponsiveObj.GetAll(this))
             {

@@ -97,8 +97,8 @@ namespace DradaLia
             this.Height = ResponsiveObj.GetMetrics(this.Height, "Height");
 
             // Formulario centrado
-            this.Left = (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
-            this.Top = (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
+            this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+            this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
             // Todo se redimensiona menos los font size de los picture box,
             // para conservar la resolucion de la imagen.

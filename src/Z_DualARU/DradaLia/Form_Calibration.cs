@@ -95,9 +95,9 @@ namespace DradaLia
             this.Height = this.ResponsiveObj.GetMetrics(this.Height, "Height");
 
 
-            this.Left = Screen.GetWorkingArea(this).Width / 2 - this.Width / 2;
+            this.Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - this.Width / 2;
 
-            this.Top = Screen.GetWorkingArea(this).Height / 2 - this.Height / 2;
+            this.Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - this.Height / 2;
 
             IEnumerable<Control> controles = this.ResponsiveObj.GetAll(this);
             foreach (Control control in controles)

@@ -90,8 +90,8 @@ namespace DradaLia
             scale = scale / 96;
             Width = ResponsiveObj.GetMetrics(Width, "Width");
             Height = ResponsiveObj.GetMetrics(Height, "Height");
-            Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-            Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+            Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+            Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
 
             IEnumerable<Control> controls = ResponsiveObj.GetAll(this);
 

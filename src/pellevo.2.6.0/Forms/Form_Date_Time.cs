@@ -102,8 +102,8 @@ namespace DradaLia
             //  Reajusta el tamaño de la forma actual segun la resolucion de la pantalla
             Width = ResponsiveObj.GetMetrics(Width, "Width");
             Height = ResponsiveObj.GetMetrics(Height, "Height");
-            Left = Screen.GetWorkingArea(this).Width / 2 - Width / 2;
-            Top = Screen.GetWorkingArea(this).Height / 2 - Height / 2;
+            Left = Screen.GetWorkingArea(this).Left + Screen.GetWorkingArea(this).Width / 2 - Width / 2;
+            Top = Screen.GetWorkingArea(this).Top + Screen.GetWorkingArea(this).Height / 2 - Height / 2;
 
             // Itera por cada uno de los componentes y los redimensiona segun la resolucion de la pantalla
             foreach (Control cntrol in ResponsiveObj.GetAll(this))

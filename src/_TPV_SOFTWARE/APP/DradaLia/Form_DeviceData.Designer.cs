@@ -155,8 +155,8 @@ namespace DradaLia
             scale /= 96;
             this.Width = ResponsiveObj.GetMetrics(this.Width, "Width");
             this.Height = ResponsiveObj.GetMetrics(this.Height, "Height");
-            this.Left = (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
-            this.Top = (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
+            this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+            this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
             IEnumerable<Control> List = ResponsiveObj.GetAll(this);
             foreach ( Control c in List )

@@ -252,8 +252,8 @@ namespace DradaLia
             Width = ResponsiveObj.GetMetrics(Width, "Width");
             Height = ResponsiveObj.GetMetrics(Height, "Height");
 
-            this.Left = (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
-            this.Top = (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
+            this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+            this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
             IEnumerable<Control> controls = ResponsiveObj.GetAll(this);
             foreach (Control control in controls)
