@@ -28,6 +28,7 @@ namespace DradaLia
             if (keyData == Keys.Enter)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

@@ -91,6 +91,7 @@ namespace DradaLia
             if (keyData == Keys.Return && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else  //implement necessary escape behavior
                 if (keyData == Keys.Escape && btn_home.Enabled)

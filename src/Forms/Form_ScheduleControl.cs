@@ -36,6 +36,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 Btn_OK_click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

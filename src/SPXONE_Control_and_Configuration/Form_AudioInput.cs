@@ -52,6 +52,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

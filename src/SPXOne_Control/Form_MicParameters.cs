@@ -68,6 +68,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 Bonton_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

@@ -54,6 +54,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

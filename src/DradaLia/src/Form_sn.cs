@@ -146,6 +146,7 @@ namespace DradaLia
             if (keyData == Keys.Enter && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

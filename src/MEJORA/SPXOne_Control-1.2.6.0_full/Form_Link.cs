@@ -40,6 +40,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 Btn_Ok_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

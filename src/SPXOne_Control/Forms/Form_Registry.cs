@@ -116,6 +116,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 this.Btn_Ok_Click(null, null);
+                return true;
             }
 
             return base.ProcessCmdKey(ref msg, keyData);

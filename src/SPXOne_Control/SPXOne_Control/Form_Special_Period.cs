@@ -35,6 +35,7 @@ namespace DradaLia
             if (keyData == Keys.Enter)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

@@ -41,6 +41,7 @@ namespace DradaLia
             if (keyData == Keys.Enter && btn_OK.Enabled)
             {
                 btn_OK_Click(null, null);
+                return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }

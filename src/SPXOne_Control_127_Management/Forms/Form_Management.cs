@@ -87,6 +87,7 @@ namespace DradaLia
             if (keyData == Keys.Return)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             // Tecla Esc -> Home
             else if (keyData == Keys.Escape)

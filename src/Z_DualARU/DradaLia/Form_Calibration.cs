@@ -64,6 +64,7 @@ namespace DradaLia
             if (keyData == (System.Windows.Forms.Keys.Return) && Btn_OK.Enabled)
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == (System.Windows.Forms.Keys.Escape) && btn_home.Enabled)
             {

@@ -59,7 +59,7 @@ namespace DradaLia
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Return)
-                Btn_OK_Click(null, null);
+            { Btn_OK_Click(null, null); return true; }
             else if (keyData == Keys.Escape)
                 this.Close();
 

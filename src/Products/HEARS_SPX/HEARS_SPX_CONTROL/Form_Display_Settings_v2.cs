@@ -33,6 +33,7 @@ namespace DradaLia
             if (keyData == (Keys.Return))
             {
                 Btn_OK_Click(null, null);
+                return true;
             }
             else if (keyData == (Keys.Escape))
             {

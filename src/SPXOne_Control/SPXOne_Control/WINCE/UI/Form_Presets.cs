@@ -57,6 +57,7 @@ namespace DradaLia
             if (keyData == Keys.Enter)
             {
                 OK_Click(null, null);
+                return true;
             }
             else if (keyData == Keys.Escape)
             {

@@ -58,6 +58,7 @@ namespace DradaLia {
     protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
       if (keyData == Keys.Enter) {
         this.OK_Click(null, null);
+        return true;
       } else if (keyData == Keys.Escape) {
         btn_home_Click(null, null);
       }
