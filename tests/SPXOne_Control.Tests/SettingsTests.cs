@@ -66,10 +66,16 @@ namespace SPXOne_Control.Tests
         public void Weekdays_up_to_firmware_1_43()
         {
             Form schedule = Page<Form_ScheduleControl>("Btn_Schedule_Click", out Home_Form2 home, "1.4.3");
+            Check().SET_LEVEL_DOWN("200", "3");
             Form f = From<Form_Weekdays>(schedule, "Btn_Weekdays_Click");
             Type(f, "tb_Day_Monday", "08:30");
             Assert.Equal(8, int.Parse(Check().GET_WEEKDAY()[0].Hora_dia));
             Assert.Equal(30, int.Parse(Check().GET_WEEKDAY()[0].Minuto_dia));
+            // night 23:00, closing 23:30: the device's level-down time comes down to those 30 minutes
+            Type(f, "tb_Closing_Monday", "23:30");
+            Assert.Equal(30, Check().GET_LEVEL_DOWN().time);
+            Type(f, "tb_Closing_Monday", "03:00");
+            Check().SET_LEVEL_DOWN("0", "0");
             Close(home);
         }
 

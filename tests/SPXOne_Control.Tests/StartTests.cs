@@ -40,6 +40,13 @@ namespace SPXOne_Control.Tests
         {
             Login("NORTHWIND AUDIO LTD", "1234");
             Home_Form2 home = Home_Form2.instance;
+            // the keep-alive already running for another screen: Presets waits for it
+            home.alive = 1;
+            home.backgroundWorker1.RunWorkerAsync();
+            Click(home, "Btn_Presets_Click");
+            Assert.Null(Application.OpenForms["Form_Presets"]);
+            home.alive = 0;
+            Pump(() => !home.backgroundWorker1.IsBusy, 5000);
             Click(home, "Btn_Presets_Click");
             Form_Presets presets = (Form_Presets)Application.OpenForms["Form_Presets"];
             Get<Enhanced_Components.myRadioButton>(presets, "Rb_4").Checked = true;
