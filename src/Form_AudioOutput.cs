@@ -83,8 +83,8 @@ namespace DradaLia {
 
       this.Width = ResponsiveObj.GetMetrics(this.Width, "Width");
       this.Height = ResponsiveObj.GetMetrics(this.Height, "Height");
-      this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (int)((this.Width) / 2);
-      this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (int)((this.Height) / 2);
+      this.Left = Screen.GetWorkingArea(this).Left + (Screen.GetWorkingArea(this).Width / 2) - (this.Width / 2);
+      this.Top = Screen.GetWorkingArea(this).Top + (Screen.GetWorkingArea(this).Height / 2) - (this.Height / 2);
 
       IEnumerable<Control> responsiveControlList = ResponsiveObj.GetAll(this);
       foreach (Control c in responsiveControlList) {
