@@ -239,7 +239,6 @@ namespace DradaLia
             }
             catch
             {
-                error_ocurrido = true;
                 miSocket.Close();
                 MessageBox.Show("ERROR!\n\nWeekdays could not be read from the device", "SPXOne Control", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
