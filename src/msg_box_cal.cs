@@ -155,7 +155,7 @@ namespace DradaLia
                     src.Custom_Components.myComunicaciones.MICROPHONE datos_mic = miSocket.GET_MIC_DATA(0);
                     if (datos_mic.DBs >= 40) db = datos_mic.DBs;
                     value = db;
-                    backgroundWorker1.ReportProgress(percent = Math.Min(percent + 4, 100));
+                    backgroundWorker1.ReportProgress(percent += 4);
                     Thread.Sleep(1000 - 250);
                 }
                 percent = 100;
@@ -164,7 +164,7 @@ namespace DradaLia
         }
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            progressBar1.Value = e.ProgressPercentage;
+            progressBar1.Value = Math.Min(e.ProgressPercentage, progressBar1.Maximum);
             if (change_label == 1)
             {
                 lb_msg.Text = "Calibrating...";
@@ -323,7 +323,7 @@ namespace DradaLia
                     i = 0;
 
                 }
-                backgroundWorker1.ReportProgress(percent = Math.Min(percent + 2, 100));
+                backgroundWorker1.ReportProgress(percent += 2);
                 if (backgroundWorker1.CancellationPending)
                 {
                     cancel = 1;
